@@ -1,0 +1,31 @@
+using System.Collections.Generic;
+using SalesAndServiceSoftwareBusiness.Data;
+using SalesAndServiceSoftwareBusiness.Model;
+
+namespace SalesAndServiceSoftwareBusiness.Business.Master
+{
+    public class CustomerTypeBusiness
+    {
+        /// <summary>Rows whose name contains name ("" = all), ordered by orderBy.</summary>
+        public List<CustomerTypeModel> GetCustomerTypeInfo(string[] cols, string name, string orderBy)
+        {
+            return DbHelper.Query<CustomerTypeModel>(cols, "SELECT * FROM CustomerType WHERE CustomerTypeName ILIKE '%' || @Name || '%' ORDER BY "
+                + DbHelper.OrderBy<CustomerTypeModel>(orderBy, "CustomerTypeName"), new { Name = name ?? string.Empty });
+        }
+
+        public int AddNew(CustomerTypeModel model)
+        {
+            return (int)DbHelper.Scalar("INSERT INTO CustomerType (CustomerTypeName) VALUES (@CustomerTypeName) RETURNING CustomerTypeID", new { model.CustomerTypeName });
+        }
+
+        public void Edit(CustomerTypeModel model)
+        {
+            DbHelper.Execute("UPDATE CustomerType SET CustomerTypeName = @CustomerTypeName WHERE CustomerTypeID = @CustomerTypeID", new { model.CustomerTypeName, model.CustomerTypeID });
+        }
+
+        public void Delete(int id)
+        {
+            DbHelper.Execute("DELETE FROM CustomerType WHERE CustomerTypeID = @ID", new { ID = id });
+        }
+    }
+}

@@ -1,0 +1,9 @@
+// PLACEHOLDER, to be replaced by the real screen.
+namespace SalesAndServiceSoftware.Transaction.List
+{
+    public class FirstTimeMarketingList : SalesAndServiceSoftware.InheritanceForms.WindowTemplate
+    {
+        
+        
+    }
+}
