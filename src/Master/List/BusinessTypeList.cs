@@ -1,9 +1,69 @@
-// PLACEHOLDER, to be replaced by the real screen.
+using System;
+using System.Collections.Generic;
+using System.Windows.Forms;
+using Orient;
+using SalesAndServiceSoftware.InheritanceForms;
+using SalesAndServiceSoftwareBusiness.Business.Master;
+using SalesAndServiceSoftwareBusiness.Model;
+
 namespace SalesAndServiceSoftware.Master.List
 {
-    public class BusinessTypeList : SalesAndServiceSoftware.InheritanceForms.WindowTemplate
+    public partial class BusinessTypeList : WindowTemplate
     {
-        
-        
+        BusinessTypeBusiness businessTypeBusiness = new BusinessTypeBusiness();
+
+        public BusinessTypeList()
+        {
+            InitializeComponent();
+        }
+
+        private void BusinessTypeList_Load(object sender, EventArgs e)
+        {
+            btnSearch.PerformClick();
+        }
+
+        private void btnSearch_Click(object sender, EventArgs e)
+        {
+            dgv.Rows.Clear();
+            foreach (BusinessTypeModel model in businessTypeBusiness.GetBusinessTypeInfo(null, txtSearch.Text.Trim(), "BusinessTypeName"))
+                dgv.Rows.Add(model.BusinessTypeID, model.BusinessTypeName);
+            if (dgv.Rows.Count > 0)
+                dgv.Rows[0].Selected = true;
+        }
+
+        private void btnNew_Click(object sender, EventArgs e)
+        {
+            if (OrientForm.ShowDialogForm(new Entry.BusinessType("AddNew")) == DialogResult.Yes)
+                btnSearch.PerformClick();
+        }
+
+        private void btnEdit_Click(object sender, EventArgs e)
+        {
+            if (dgv.SelectedRows.Count > 0)
+            {
+                Entry.BusinessType entry = new Entry.BusinessType("Edit");
+                entry.oldBusinessTypeModel = new BusinessTypeModel();
+                foreach (DataGridViewColumn column in dgv.Columns)
+                    entry.oldBusinessTypeModel.SetPropertyValue(column.Name, dgv.SelectedRows[0].Cells[column.Name].Value);
+                if (OrientForm.ShowDialogForm(entry) == DialogResult.Yes)
+                    btnSearch.PerformClick();
+            }
+            else
+                MessageBox.Show("ျပင္မည့္စာရင္း ေရြးေပးပါ", "ျပင္မည္", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+        }
+
+        private void btnDelete_Click(object sender, EventArgs e)
+        {
+            if (dgv.SelectedRows.Count > 0)
+            {
+                if (OrientForm.ConfirmDeleteMsg() == DialogResult.Yes)
+                {
+                    businessTypeBusiness.Delete(Convert.ToInt32(dgv.SelectedRows[0].Cells["BusinessTypeID"].Value));
+                    btnSearch.PerformClick();
+                }
+            }
+            else
+                MessageBox.Show("ဖ်က္မည့္စာရင္း ေရြးေပးပါ။", "ဖ်က္မည္", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+        }
     }
 }
