@@ -5,7 +5,7 @@ CREATE TABLE Position (PositionID serial PRIMARY KEY, PositionName text NOT NULL
 CREATE TABLE Staff (StaffID serial PRIMARY KEY, StaffName text NOT NULL,
     DepartmentID int NOT NULL REFERENCES Department, PositionID int NOT NULL REFERENCES Position,
     IsActive boolean NOT NULL DEFAULT true);
-CREATE TABLE UserAccount (UserAccountID serial PRIMARY KEY, UserName text NOT NULL UNIQUE, Password text NOT NULL,
+CREATE TABLE UserAccount (UserAccountID serial PRIMARY KEY, UserName text NOT NULL, Password text NOT NULL,
     UserLevelID int NOT NULL REFERENCES UserLevel, StaffID int NOT NULL REFERENCES Staff);
 CREATE TABLE Town (TownID serial PRIMARY KEY, TownName text NOT NULL);
 CREATE TABLE BusinessType (BusinessTypeID serial PRIMARY KEY, BusinessTypeName text NOT NULL);

@@ -11,7 +11,7 @@ namespace SalesAndServiceSoftware.Tests
 {
     public class DailyPlanBusinessTests
     {
-        static readonly string[] StatusNames = { "Plan", "Progress", "Done", "Cancel", "Postpone" };
+        static readonly string[] StatusNames = { "Plan", "Progress", "Post-pone", "Finish", "Cancel" };
 
         static DailyPlanDetailsModel Row(int customerID, int productID, int jobID, int status, string description, string jobRemark = null)
         {
@@ -55,12 +55,12 @@ namespace SalesAndServiceSoftware.Tests
             DateTime from = new DateTime(2024, 1, 1), to = new DateTime(2025, 12, 31);
             Func<int, int, int, string, DateTime, DateTime, string> rows = (staff, customer, status, remark, f, t) =>
                 string.Concat(business.GetDailyPlanReportInfoByIdentity(staff, customer, 0, status, 0, 0, 0, 0, remark, f, t, Group()).Select(r => r.Description).OrderBy(d => d));
-            Func<Hashtable, string[]> groups = grouping => business.GetDailyPlanReportInfoByIdentity(0, 0, 0, -1, 0, 0, 0, 0, "", from, to, grouping)
-                .Select(r => r.Period + "|" + r.StaffName + "|" + r.BusinessName + "|" + r.ProductName + "|" + r.JobName + "=" + r.JobCount).ToArray();
+            Func<Hashtable, Func<DailyPlanReportModel, string>, string[]> order = (grouping, key) =>
+                business.GetDailyPlanReportInfoByIdentity(0, 0, 0, -1, 0, 0, 0, 0, "", from, to, grouping).Select(key).ToArray();
 
             List<DailyPlanReportModel> detail = business.GetDailyPlanReportInfoByIdentity(0, 0, 0, -1, 0, 0, 0, 0, "", from, to, Group());
             Assert.Equal(6, detail.Count);
-            Assert.All(detail, r => Assert.Equal(1, r.JobCount));
+            Assert.All(detail, r => Assert.Null(r.Period));
             Assert.Equal(jan10, detail[0].DailyPlanDate);
             Assert.Equal("EF", rows(boBo, 0, -1, "", from, to));
             Assert.Equal("BD", rows(0, bakery, -1, "", from, to));
@@ -70,14 +70,14 @@ namespace SalesAndServiceSoftware.Tests
             // Only the date part of the bounds counts.
             Assert.Equal("ABEF", rows(0, 0, -1, "", jan10.AddHours(15), jan10.AddHours(9)));
 
-            Assert.Equal(new[] { "|Aung Aung|||=4", "|Bo Bo|||=2" }, groups(Group("chkGroupByStaffName")));
-            Assert.Equal(new[] { "2024||||=5", "2025||||=1" }, groups(Group("chkYearly")));
-            Assert.Equal(new[] { "2024-01||||=4", "2024-02||||=1", "2025-01||||=1" }, groups(Group("chkMonthly")));
-            Assert.Equal(new[] { "2024-01-10||||=4", "2024-02-05||||=1", "2025-01-02||||=1" }, groups(Group("chkDaily")));
-            Assert.Equal(new[] { "||Golden Bakery||=2", "||Shwe Mart||=3", "||||=1" }, groups(Group("chkGroupByBusinessName")));
-            Assert.Equal(new[] { "|||POS|=5", "||||=1" }, groups(Group("chkGroupByProject")));
-            Assert.Equal(new[] { "||||Annual Leave=1", "||||Installation=5" }, groups(Group("chkGroupByJobType")));
-            Assert.Equal(new[] { "2024|Aung Aung|||=3", "2024|Bo Bo|||=2", "2025|Aung Aung|||=1" }, groups(Group("chkYearly", "chkGroupByStaffName")));
+            // Grouping keeps every row, labels its period and orders the rows by the ticked groups.
+            Assert.Equal(new[] { "2024|Aung Aung", "2024|Aung Aung", "2024|Aung Aung", "2024|Bo Bo", "2024|Bo Bo", "2025|Aung Aung" },
+                order(Group("chkYearly", "chkGroupByStaffName"), r => r.Period + "|" + r.StaffName));
+            Assert.Equal(new[] { "2024-01", "2024-01", "2024-01", "2024-01", "2024-02", "2025-01" }, order(Group("chkMonthly"), r => r.Period));
+            Assert.Equal(new[] { "2024-01-10", "2024-01-10", "2024-01-10", "2024-01-10", "2024-02-05", "2025-01-02" }, order(Group("chkDaily"), r => r.Period));
+            Assert.Equal(new[] { "Golden Bakery", "Golden Bakery", "Shwe Mart", "Shwe Mart", "Shwe Mart", null }, order(Group("chkGroupByBusinessName"), r => r.BusinessName));
+            Assert.Equal(new[] { "Annual Leave", "Installation", "Installation", "Installation", "Installation", "Installation" }, order(Group("chkGroupByJobType"), r => r.JobName));
+            Assert.Equal(new[] { "POS", "POS", "POS", "POS", "POS", null }, order(Group("chkGroupByProject"), r => r.ProductName));
 
             DailyPlanReportModel leaveRow = Assert.Single(business.GetDailyPlanForLeave(0, 0, 0, -1, 0, 0, 0, 0, "", from, to, Group()));
             Assert.Equal("F", leaveRow.Description);

@@ -67,7 +67,7 @@ namespace SalesAndServiceSoftware.Tests
                 Assert.Equal("Aung Aung", shown.Cells["StaffName"].Value);
                 Assert.Equal("Shwe Mart", shown.Cells["BusinessName"].Value);
                 Assert.Equal("Installation", shown.Cells["JobName"].Value);
-                Assert.Equal(1, shown.Cells["JobCount"].Value);
+                Assert.Equal("Finish", shown.Cells["StatusName"].Value);
             });
             Assert.Contains("Exception message", refused);
         }
@@ -108,6 +108,11 @@ namespace SalesAndServiceSoftware.Tests
                 Ui.OnShown<ToDoListEntry>(entry =>
                 {
                     Ui.Get<ComboBox>(entry, "cboStaff").SelectedValue = db.StaffID;
+                    // The grid's blank input row alone is no details.
+                    string notice = null;
+                    Ui.OnMessageBox(text => notice = text);
+                    Ui.Click(entry, "btnSave");
+                    Assert.Equal("Enter Details Data.\n", notice);
                     Ui.Get<DataGridView>(entry, "dgv").Rows.Add("Call U Ba", "Important");
                     Ui.Get<RichTextBox>(entry, "txtRemark").Text = "first";
                     Ui.Click(entry, "btnSave");

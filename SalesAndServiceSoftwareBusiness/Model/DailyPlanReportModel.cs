@@ -19,6 +19,5 @@ namespace SalesAndServiceSoftwareBusiness.Model
         public string StatusName { get; set; }
         public string JobRemark { get; set; }
         public string AdminRemark { get; set; }
-        public int JobCount { get; set; }
     }
 }

@@ -12,8 +12,8 @@ namespace SalesAndServiceSoftwareBusiness.Business.Transaction
     {
         /// <summary>
         /// The daily-plan rows that pass the filters (0, -1 for status and "" mean no filter).
-        /// When a grouping flag is ticked, the rows are counted by period (chkYearly, chkMonthly,
-        /// chkDaily) and by the ticked columns (staff, business, project, job type) instead.
+        /// The grouping flags give each row its period (chkYearly, chkMonthly, chkDaily) and order
+        /// the rows by it and by the ticked columns (staff, business, project, job type).
         /// </summary>
         public List<DailyPlanReportModel> GetDailyPlanReportInfoByIdentity(int staffID, int customerID, int customerTypeID, int status, int productID,
             int jobID, int positionID, int departmentID, string jobRemark, DateTime fromDate, DateTime toDate, Hashtable grouping)
@@ -41,28 +41,22 @@ namespace SalesAndServiceSoftwareBusiness.Business.Transaction
                 + " AND (@PositionID = 0 OR s.PositionID = @PositionID) AND (@DepartmentID = 0 OR s.DepartmentID = @DepartmentID)"
                 + " AND coalesce(t.JobRemark, '') ILIKE '%' || @JobRemark || '%'" + where;
 
-            List<string> groups = new List<string>();
+            // The report groups its rows by the ticked period and columns, in that order.
             string period = Flag(grouping, "chkYearly") ? "YYYY" : Flag(grouping, "chkMonthly") ? "YYYY-MM" : Flag(grouping, "chkDaily") ? "YYYY-MM-DD" : null;
-            if (period != null) groups.Add("to_char(d.DailyPlanDate, '" + period + "') AS Period");
-            if (Flag(grouping, "chkGroupByStaffName")) groups.Add("s.StaffName");
-            if (Flag(grouping, "chkGroupByBusinessName")) groups.Add("c.BusinessName");
-            if (Flag(grouping, "chkGroupByProject")) groups.Add("p.ProductName");
-            if (Flag(grouping, "chkGroupByJobType")) groups.Add("j.JobName");
+            List<string> groups = new List<string>();
+            if (period != null) groups.Add("Period");
+            if (Flag(grouping, "chkGroupByStaffName")) groups.Add("StaffName");
+            if (Flag(grouping, "chkGroupByBusinessName")) groups.Add("BusinessName");
+            if (Flag(grouping, "chkGroupByProject")) groups.Add("ProductName");
+            if (Flag(grouping, "chkGroupByJobType")) groups.Add("JobName");
+            groups.AddRange(new[] { "DailyPlanDate", "StaffName", "FromTime" });
 
-            string sql;
-            if (groups.Count == 0)
-                sql = "SELECT d.DailyPlanDate, s.StaffName, dp.DepartmentName, ps.PositionName, c.BusinessName, ct.CustomerTypeName, p.ProductName, j.JobName,"
-                    + " t.Description, t.FromTime, t.ToTime, t.StatusName, t.JobRemark, t.AdminRemark, 1 AS JobCount" + from
-                    + " ORDER BY d.DailyPlanDate, s.StaffName, t.FromTime";
-            else
-            {
-                string columns = string.Join(", ", groups);
-                string keys = string.Join(", ", Enumerable.Range(1, groups.Count));
-                sql = "SELECT " + columns + ", count(*)::int AS JobCount" + from + " GROUP BY " + keys + " ORDER BY " + keys;
-            }
+            string sql = "SELECT d.DailyPlanDate, to_char(d.DailyPlanDate, @Period) AS Period, s.StaffName, dp.DepartmentName, ps.PositionName, c.BusinessName,"
+                + " ct.CustomerTypeName, p.ProductName, j.JobName, t.Description, t.FromTime, t.ToTime, t.StatusName, t.JobRemark, t.AdminRemark"
+                + from + " ORDER BY " + string.Join(", ", groups);
             return DbHelper.Query<DailyPlanReportModel>(null, sql, new
             {
-                FromDate = fromDate, ToDate = toDate, StaffID = staffID, CustomerID = customerID, CustomerTypeID = customerTypeID, Status = status,
+                Period = period, FromDate = fromDate, ToDate = toDate, StaffID = staffID, CustomerID = customerID, CustomerTypeID = customerTypeID, Status = status,
                 ProductID = productID, JobID = jobID, PositionID = positionID, DepartmentID = departmentID, JobRemark = jobRemark ?? string.Empty
             });
         }

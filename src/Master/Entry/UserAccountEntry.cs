@@ -64,10 +64,6 @@ namespace SalesAndServiceSoftware.Master.Entry
             string userName = txtUserName.Text.Trim();
             if (string.IsNullOrEmpty(userName))
                 notice += "Enter User Name.\n";
-            // User names are unique in the database.
-            else if (userAccountBusiness.GetUserAccountInfo(null, userName, "UserName").Exists(m => m.UserName == userName
-                && (status != "Edit" || m.UserAccountID != oldUserAccountModel.UserAccountID)))
-                notice += "User Name already exists.\n";
             if (string.IsNullOrEmpty(txtPassword.Text.Trim()))
                 notice += "Enter Password.\n";
             if (cboUserLevel.SelectedIndex == -1)

@@ -170,7 +170,7 @@ namespace SalesAndServiceSoftware.Transaction.Entry
                 result = false;
             }
 
-            if (dgv.Rows.Count <= 0)
+            if (dgv.Rows.Count <= 1)
             {
                 notice += "Enter Details Data.\n";
                 result = false;
@@ -280,6 +280,7 @@ namespace SalesAndServiceSoftware.Transaction.Entry
                     // After a successful add, the form is cleared for the next list instead of
                     // closing.
                     this.ClearData();
+                    if (!cboStaff.Enabled) cboStaff.SelectedValue = Properties.Settings.Default.StaffID;
                     this.ActiveControl = this.cboStaff;
                     this.cboStaff.Focus();
                 }
