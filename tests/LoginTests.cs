@@ -17,7 +17,10 @@ namespace SalesAndServiceSoftware.Tests
                 Ui.Get<TextBox>(login, "txtUserPassword").Text = "secret";
                 Ui.Click(login, "btnSave");
                 Assert.True(login.isLoginSucceed);
+                // What the login saved comes back on the next start, with the screens' date format.
+                Properties.Settings.Default.Reload();
                 Assert.Equal(db.StaffID, Properties.Settings.Default.StaffID);
+                Assert.Equal("dd-MM-yyyy", Properties.Settings.Default.CustomDateFormat);
 
                 MainForm main = Ui.Show(new MainForm(login.userAccountModel.UserAccountID, login.userAccountModel.UserName));
                 Assert.True(Ui.Get<ToolStripMenuItem>(main, "mnuDailyPlanReport").Available);

@@ -4,7 +4,10 @@ using System.Windows.Forms;
 
 namespace SalesAndServiceSoftware.Properties
 {
-    /// <summary>The program's settings: the account saved at login, and the look the screens bind to.</summary>
+    /// <summary>
+    /// The program's settings: the account saved at login (per user), and the look the screens
+    /// bind to (for the whole program).
+    /// </summary>
     internal sealed class Settings : ApplicationSettingsBase
     {
         public static Settings Default { get; } = (Settings)Synchronized(new Settings());
@@ -18,13 +21,13 @@ namespace SalesAndServiceSoftware.Properties
         [UserScopedSetting, DefaultSettingValue("0")]
         public int StaffID { get { return (int)this["StaffID"]; } set { this["StaffID"] = value; } }
 
-        [UserScopedSetting, DefaultSettingValue("dd-MM-yyyy")]
-        public string CustomDateFormat { get { return (string)this["CustomDateFormat"]; } set { this["CustomDateFormat"] = value; } }
+        [ApplicationScopedSetting, DefaultSettingValue("dd-MM-yyyy")]
+        public string CustomDateFormat { get { return (string)this["CustomDateFormat"]; } }
 
-        [UserScopedSetting, DefaultSettingValue("Custom")]
-        public DateTimePickerFormat DateTimeFormat { get { return (DateTimePickerFormat)this["DateTimeFormat"]; } set { this["DateTimeFormat"] = value; } }
+        [ApplicationScopedSetting, DefaultSettingValue("Custom")]
+        public DateTimePickerFormat DateTimeFormat { get { return (DateTimePickerFormat)this["DateTimeFormat"]; } }
 
-        [UserScopedSetting, DefaultSettingValue("Control")]
-        public Color BackGroundColor { get { return (Color)this["BackGroundColor"]; } set { this["BackGroundColor"] = value; } }
+        [ApplicationScopedSetting, DefaultSettingValue("Control")]
+        public Color BackGroundColor { get { return (Color)this["BackGroundColor"]; } }
     }
 }
