@@ -32,9 +32,10 @@ namespace SalesAndServiceSoftware.Tests
 
                 DataGridViewRow row = Ui.Get<DataGridView>(list, "dgv").Rows.Cast<DataGridViewRow>()
                     .Single(r => (string)r.Cells["BusinessName"].Value == "Ruby Store");
-                Assert.Equal(db.BusinessTypeID, row.Cells["BusinessTypeID"].Value);
-                Assert.Equal(db.TownID, row.Cells["TownID"].Value);
-                Assert.Equal(0, row.Cells["CustomerTypeID"].Value);
+                CustomerModel saved = (CustomerModel)row.Tag;
+                Assert.Equal(db.BusinessTypeID, saved.BusinessTypeID);
+                Assert.Equal(db.TownID, saved.TownID);
+                Assert.Equal(0, saved.CustomerTypeID);
                 Assert.Equal("Daw Mya", row.Cells["CustomerName"].Value);
             });
         }

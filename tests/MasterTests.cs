@@ -27,5 +27,29 @@ namespace SalesAndServiceSoftware.Tests
                     (string)row.Cells["DepartmentName"].Value == "Service" && (string)row.Cells["DepartmentPrefix"].Value == "SV");
             });
         }
+
+        [Fact]
+        public void MasterRecordEditedAndDeletedThroughItsList()
+        {
+            new Db();
+            Ui.Run(() =>
+            {
+                ProductList list = Ui.Show(new ProductList());
+                DataGridView dgv = Ui.Get<DataGridView>(list, "dgv");
+                Ui.OnShown<ProductEntry>(entry =>
+                {
+                    TextBox name = Ui.Get<TextBox>(entry, "txtProductName");
+                    Assert.Equal("POS", name.Text);
+                    name.Text = "POS Plus";
+                    Ui.Click(entry, "btnSave");
+                });
+                Ui.Click(list, "btnEdit");
+                Assert.Equal("POS Plus", dgv.Rows.Cast<DataGridViewRow>().Single().Cells["ProductName"].Value);
+
+                Ui.OnMessageBox(answer: DialogResult.Yes);
+                Ui.Click(list, "btnDelete");
+                Assert.Empty(dgv.Rows);
+            });
+        }
     }
 }

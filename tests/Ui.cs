@@ -70,13 +70,16 @@ namespace SalesAndServiceSoftware.Tests
             timer.Start();
         }
 
-        /// <summary>Closes the next message box, handing its text to read.</summary>
-        public static void OnMessageBox(Action<string> read = null)
+        /// <summary>Answers the next message box (closing it when no answer is given), handing its text to read.</summary>
+        public static void OnMessageBox(Action<string> read = null, DialogResult answer = DialogResult.None)
         {
             OnShown<Form>(f =>
             {
                 read?.Invoke((string)Get<object>(f, "msgbox_text"));
-                f.Close();
+                if (answer == DialogResult.None)
+                    f.Close();
+                else
+                    f.DialogResult = answer;
             }, f => f.GetType().Name == "MessageBoxForm");
         }
     }

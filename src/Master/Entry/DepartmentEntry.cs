@@ -10,7 +10,6 @@ namespace SalesAndServiceSoftware.Master.Entry
     {
         /// <summary>In Edit mode the caller sets this to the record being edited.</summary>
         public DepartmentModel oldDepartmentModel;
-        public int newlyAddedDepartmentID;
         DepartmentBusiness departmentBusiness = new DepartmentBusiness();
         DepartmentModel departmentModel;
         string status;
@@ -26,7 +25,6 @@ namespace SalesAndServiceSoftware.Master.Entry
         private void DepartmentEntry_Load(object sender, EventArgs e)
         {
             hadUserSavedData = false;
-            newlyAddedDepartmentID = 0;
             if (status == "Edit")
             {
                 txtDepartmentName.Text = oldDepartmentModel.DepartmentName;
@@ -74,7 +72,7 @@ namespace SalesAndServiceSoftware.Master.Entry
             if (status == "AddNew")
             {
                 // As in the other entries, AddNew stays open and is cleared for the next record.
-                newlyAddedDepartmentID = departmentBusiness.AddNew(departmentModel);
+                departmentBusiness.AddNew(departmentModel);
                 hadUserSavedData = true;
                 ClearData();
             }

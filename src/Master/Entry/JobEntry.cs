@@ -11,7 +11,6 @@ namespace SalesAndServiceSoftware.Master.Entry
     {
         /// <summary>In Edit mode the caller sets this to the record being edited.</summary>
         public JobModel oldJobModel;
-        public int newlyAddedJobID;
         JobBusiness jobBusiness = new JobBusiness();
         JobModel jobModel;
         string status;
@@ -36,7 +35,6 @@ namespace SalesAndServiceSoftware.Master.Entry
         private void JobEntry_Load(object sender, EventArgs e)
         {
             hadUserSavedData = false;
-            newlyAddedJobID = 0;
             LoadDepartment();
             if (status == "Edit")
             {
@@ -84,7 +82,7 @@ namespace SalesAndServiceSoftware.Master.Entry
             if (status == "AddNew")
             {
                 // As in the other entries, AddNew stays open and is cleared for the next record.
-                newlyAddedJobID = jobBusiness.AddNew(jobModel);
+                jobBusiness.AddNew(jobModel);
                 hadUserSavedData = true;
                 ClearData();
             }

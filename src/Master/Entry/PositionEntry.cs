@@ -10,7 +10,6 @@ namespace SalesAndServiceSoftware.Master.Entry
     {
         /// <summary>In Edit mode the caller sets this to the record being edited.</summary>
         public PositionModel oldPositionModel;
-        public int newlyAddedPositionID;
         PositionBusiness positionBusiness = new PositionBusiness();
         PositionModel positionModel;
         string status;
@@ -26,7 +25,6 @@ namespace SalesAndServiceSoftware.Master.Entry
         private void PositionEntry_Load(object sender, EventArgs e)
         {
             hadUserSavedData = false;
-            newlyAddedPositionID = 0;
             if (status == "Edit")
                 txtPositionName.Text = oldPositionModel.PositionName;
             else
@@ -66,7 +64,7 @@ namespace SalesAndServiceSoftware.Master.Entry
             if (status == "AddNew")
             {
                 // As in the other entries, AddNew stays open and is cleared for the next record.
-                newlyAddedPositionID = positionBusiness.AddNew(positionModel);
+                positionBusiness.AddNew(positionModel);
                 hadUserSavedData = true;
                 ClearData();
             }

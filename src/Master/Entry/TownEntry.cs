@@ -10,7 +10,6 @@ namespace SalesAndServiceSoftware.Master.Entry
     {
         /// <summary>In Edit mode the caller sets this to the record being edited.</summary>
         public TownModel oldTownModel;
-        public int newlyAddedTownID;
         TownBusiness townBusiness = new TownBusiness();
         TownModel townModel;
         string status;
@@ -26,7 +25,6 @@ namespace SalesAndServiceSoftware.Master.Entry
         private void TownEntry_Load(object sender, EventArgs e)
         {
             hadUserSavedData = false;
-            newlyAddedTownID = 0;
             if (status == "Edit")
                 txtTownName.Text = oldTownModel.TownName;
             else
@@ -66,7 +64,7 @@ namespace SalesAndServiceSoftware.Master.Entry
             if (status == "AddNew")
             {
                 // As in the other entries, AddNew stays open and is cleared for the next record.
-                newlyAddedTownID = townBusiness.AddNew(townModel);
+                townBusiness.AddNew(townModel);
                 hadUserSavedData = true;
                 ClearData();
             }

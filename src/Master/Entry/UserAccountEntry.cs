@@ -10,7 +10,6 @@ namespace SalesAndServiceSoftware.Master.Entry
     {
         /// <summary>In Edit mode the caller sets this to the record being edited.</summary>
         public UserAccountModel oldUserAccountModel;
-        public int newlyAddedUserAccountID;
         UserAccountBusiness userAccountBusiness = new UserAccountBusiness();
         UserAccountModel userAccountModel;
         string status;
@@ -37,7 +36,6 @@ namespace SalesAndServiceSoftware.Master.Entry
         private void UserAccountEntry_Load(object sender, EventArgs e)
         {
             hadUserSavedData = false;
-            newlyAddedUserAccountID = 0;
             ClearData();
             if (status == "Edit")
             {
@@ -95,7 +93,7 @@ namespace SalesAndServiceSoftware.Master.Entry
             FillModelObject();
             if (status == "AddNew")
             {
-                newlyAddedUserAccountID = userAccountBusiness.AddNew(userAccountModel);
+                userAccountBusiness.AddNew(userAccountModel);
                 hadUserSavedData = true;
                 ClearData();
                 ActiveControl = txtUserName;

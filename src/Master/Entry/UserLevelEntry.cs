@@ -10,7 +10,6 @@ namespace SalesAndServiceSoftware.Master.Entry
     {
         /// <summary>In Edit mode the caller sets this to the record being edited.</summary>
         public UserLevelModel oldUserLevelModel;
-        public int newlyAddedUserLevelID;
         UserLevelBusiness userLevelBusiness = new UserLevelBusiness();
         UserLevelModel userLevelModel;
         string status;
@@ -26,7 +25,6 @@ namespace SalesAndServiceSoftware.Master.Entry
         private void UserLevelEntry_Load(object sender, EventArgs e)
         {
             hadUserSavedData = false;
-            newlyAddedUserLevelID = 0;
             if (status == "Edit")
                 txtUserLevelName.Text = oldUserLevelModel.UserLevelName;
             else
@@ -66,7 +64,7 @@ namespace SalesAndServiceSoftware.Master.Entry
             if (status == "AddNew")
             {
                 // As in the other entries, AddNew stays open and is cleared for the next record.
-                newlyAddedUserLevelID = userLevelBusiness.AddNew(userLevelModel);
+                userLevelBusiness.AddNew(userLevelModel);
                 hadUserSavedData = true;
                 ClearData();
             }

@@ -1,69 +1,34 @@
-using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using Orient;
 using SalesAndServiceSoftware.InheritanceForms;
 using SalesAndServiceSoftwareBusiness.Business.Master;
 using SalesAndServiceSoftwareBusiness.Model;
 
 namespace SalesAndServiceSoftware.Master.List
 {
-    public partial class BusinessTypeList : WindowTemplate
+    public class BusinessTypeList : ListTemplate
     {
         BusinessTypeBusiness businessTypeBusiness = new BusinessTypeBusiness();
 
         public BusinessTypeList()
         {
-            InitializeComponent();
+            Text = "Business Type List";
+            AddColumn("BusinessTypeName", "Business Type");
         }
 
-        private void BusinessTypeList_Load(object sender, EventArgs e)
+        protected override IEnumerable<ModelBase> Find(string name)
         {
-            btnSearch.PerformClick();
+            return businessTypeBusiness.GetBusinessTypeInfo(null, name, "BusinessTypeName");
         }
 
-        private void btnSearch_Click(object sender, EventArgs e)
+        protected override Form CreateEntry(string status, ModelBase oldModel)
         {
-            dgv.Rows.Clear();
-            foreach (BusinessTypeModel model in businessTypeBusiness.GetBusinessTypeInfo(null, txtSearch.Text.Trim(), "BusinessTypeName"))
-                dgv.Rows.Add(model.BusinessTypeID, model.BusinessTypeName);
-            if (dgv.Rows.Count > 0)
-                dgv.Rows[0].Selected = true;
+            return new Entry.BusinessType(status) { oldBusinessTypeModel = (BusinessTypeModel)oldModel };
         }
 
-        private void btnNew_Click(object sender, EventArgs e)
+        protected override void Delete(ModelBase model)
         {
-            if (OrientForm.ShowDialogForm(new Entry.BusinessType("AddNew")) == DialogResult.Yes)
-                btnSearch.PerformClick();
-        }
-
-        private void btnEdit_Click(object sender, EventArgs e)
-        {
-            if (dgv.SelectedRows.Count > 0)
-            {
-                Entry.BusinessType entry = new Entry.BusinessType("Edit");
-                entry.oldBusinessTypeModel = new BusinessTypeModel();
-                foreach (DataGridViewColumn column in dgv.Columns)
-                    entry.oldBusinessTypeModel.SetPropertyValue(column.Name, dgv.SelectedRows[0].Cells[column.Name].Value);
-                if (OrientForm.ShowDialogForm(entry) == DialogResult.Yes)
-                    btnSearch.PerformClick();
-            }
-            else
-                MessageBox.Show("ျပင္မည့္စာရင္း ေရြးေပးပါ", "ျပင္မည္", MessageBoxButtons.OK, MessageBoxIcon.Warning);
-        }
-
-        private void btnDelete_Click(object sender, EventArgs e)
-        {
-            if (dgv.SelectedRows.Count > 0)
-            {
-                if (OrientForm.ConfirmDeleteMsg() == DialogResult.Yes)
-                {
-                    businessTypeBusiness.Delete(Convert.ToInt32(dgv.SelectedRows[0].Cells["BusinessTypeID"].Value));
-                    btnSearch.PerformClick();
-                }
-            }
-            else
-                MessageBox.Show("ဖ်က္မည့္စာရင္း ေရြးေပးပါ။", "ဖ်က္မည္", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+            businessTypeBusiness.Delete(((BusinessTypeModel)model).BusinessTypeID);
         }
     }
 }

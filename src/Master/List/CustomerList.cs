@@ -1,70 +1,42 @@
-using System;
+using System.Collections.Generic;
 using System.Windows.Forms;
-using Orient;
 using SalesAndServiceSoftware.InheritanceForms;
 using SalesAndServiceSoftwareBusiness.Business.Master;
 using SalesAndServiceSoftwareBusiness.Model;
 
 namespace SalesAndServiceSoftware.Master.List
 {
-    public partial class CustomerList : WindowTemplate
+    public class CustomerList : ListTemplate
     {
         CustomerBusiness customerBusiness = new CustomerBusiness();
 
         public CustomerList()
         {
-            InitializeComponent();
+            Text = "Customer List";
+            AddColumn("BusinessTypeName", "Business Type");
+            AddColumn("BusinessName", "Business Name");
+            AddColumn("CustomerName", "Customer Name");
+            AddColumn("CustomerTypeName", "Customer Type");
+            AddColumn("TownName", "Town");
+            AddColumn("CustomerPhoneNo", "Phone No");
+            AddColumn("CustomerAddress", "Address");
+            AddColumn("Remark", "Remark");
         }
 
-        private void CustomerList_Load(object sender, EventArgs e)
+        protected override IEnumerable<ModelBase> Find(string name)
         {
-            btnSearch.PerformClick();
-        }
-
-        private void btnSearch_Click(object sender, EventArgs e)
-        {
-            dgv.Rows.Clear();
             // The search box filters by business name; type and town are not filtered (0 = any).
-            foreach (CustomerModel model in customerBusiness.GetCustomerInfo(null, 0, 0, 0, txtSearch.Text.Trim(), false, false, "BusinessName"))
-                dgv.Rows.Add(model.CustomerID, model.BusinessTypeID, model.BusinessTypeName, model.BusinessName, model.CustomerName, model.CustomerTypeID,
-                    model.CustomerTypeName, model.TownID, model.TownName, model.CustomerPhoneNo, model.CustomerAddress, model.Remark);
-            if (dgv.Rows.Count > 0)
-                dgv.Rows[0].Selected = true;
+            return customerBusiness.GetCustomerInfo(null, 0, 0, 0, name, false, false, "BusinessName");
         }
 
-        private void btnNew_Click(object sender, EventArgs e)
+        protected override Form CreateEntry(string status, ModelBase oldModel)
         {
-            if (OrientForm.ShowDialogForm(new Entry.CustomerEntry("AddNew")) == DialogResult.Yes)
-                btnSearch.PerformClick();
+            return new Entry.CustomerEntry(status) { oldCustomerModel = (CustomerModel)oldModel };
         }
 
-        private void btnEdit_Click(object sender, EventArgs e)
+        protected override void Delete(ModelBase model)
         {
-            if (dgv.SelectedRows.Count > 0)
-            {
-                Entry.CustomerEntry entry = new Entry.CustomerEntry("Edit");
-                entry.oldCustomerModel = new CustomerModel();
-                foreach (DataGridViewColumn column in dgv.Columns)
-                    entry.oldCustomerModel.SetPropertyValue(column.Name, dgv.SelectedRows[0].Cells[column.Name].Value);
-                if (OrientForm.ShowDialogForm(entry) == DialogResult.Yes)
-                    btnSearch.PerformClick();
-            }
-            else
-                MessageBox.Show("ျပင္မည့္စာရင္း ေရြးေပးပါ", "ျပင္မည္", MessageBoxButtons.OK, MessageBoxIcon.Warning);
-        }
-
-        private void btnDelete_Click(object sender, EventArgs e)
-        {
-            if (dgv.SelectedRows.Count > 0)
-            {
-                if (OrientForm.ConfirmDeleteMsg() == DialogResult.Yes)
-                {
-                    customerBusiness.Delete(Convert.ToInt32(dgv.SelectedRows[0].Cells["CustomerID"].Value));
-                    btnSearch.PerformClick();
-                }
-            }
-            else
-                MessageBox.Show("ဖ်က္မည့္စာရင္း ေရြးေပးပါ။", "ဖ်က္မည္", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+            customerBusiness.Delete(((CustomerModel)model).CustomerID);
         }
     }
 }

@@ -1,69 +1,35 @@
-using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using Orient;
 using SalesAndServiceSoftware.InheritanceForms;
 using SalesAndServiceSoftwareBusiness.Business.Master;
 using SalesAndServiceSoftwareBusiness.Model;
 
 namespace SalesAndServiceSoftware.Master.List
 {
-    public partial class DepartmentList : WindowTemplate
+    public class DepartmentList : ListTemplate
     {
         DepartmentBusiness departmentBusiness = new DepartmentBusiness();
 
         public DepartmentList()
         {
-            InitializeComponent();
+            Text = "Department List";
+            AddColumn("DepartmentName", "Department");
+            AddColumn("DepartmentPrefix", "Prefix");
         }
 
-        private void DepartmentList_Load(object sender, EventArgs e)
+        protected override IEnumerable<ModelBase> Find(string name)
         {
-            btnSearch.PerformClick();
+            return departmentBusiness.GetDepartmentInfo(null, name, "DepartmentName");
         }
 
-        private void btnSearch_Click(object sender, EventArgs e)
+        protected override Form CreateEntry(string status, ModelBase oldModel)
         {
-            dgv.Rows.Clear();
-            foreach (DepartmentModel model in departmentBusiness.GetDepartmentInfo(null, txtSearch.Text.Trim(), "DepartmentName"))
-                dgv.Rows.Add(model.DepartmentID, model.DepartmentName, model.DepartmentPrefix);
-            if (dgv.Rows.Count > 0)
-                dgv.Rows[0].Selected = true;
+            return new Entry.DepartmentEntry(status) { oldDepartmentModel = (DepartmentModel)oldModel };
         }
 
-        private void btnNew_Click(object sender, EventArgs e)
+        protected override void Delete(ModelBase model)
         {
-            if (OrientForm.ShowDialogForm(new Entry.DepartmentEntry("AddNew")) == DialogResult.Yes)
-                btnSearch.PerformClick();
-        }
-
-        private void btnEdit_Click(object sender, EventArgs e)
-        {
-            if (dgv.SelectedRows.Count > 0)
-            {
-                Entry.DepartmentEntry entry = new Entry.DepartmentEntry("Edit");
-                entry.oldDepartmentModel = new DepartmentModel();
-                foreach (DataGridViewColumn column in dgv.Columns)
-                    entry.oldDepartmentModel.SetPropertyValue(column.Name, dgv.SelectedRows[0].Cells[column.Name].Value);
-                if (OrientForm.ShowDialogForm(entry) == DialogResult.Yes)
-                    btnSearch.PerformClick();
-            }
-            else
-                MessageBox.Show("ျပင္မည့္စာရင္း ေရြးေပးပါ", "ျပင္မည္", MessageBoxButtons.OK, MessageBoxIcon.Warning);
-        }
-
-        private void btnDelete_Click(object sender, EventArgs e)
-        {
-            if (dgv.SelectedRows.Count > 0)
-            {
-                if (OrientForm.ConfirmDeleteMsg() == DialogResult.Yes)
-                {
-                    departmentBusiness.Delete(Convert.ToInt32(dgv.SelectedRows[0].Cells["DepartmentID"].Value));
-                    btnSearch.PerformClick();
-                }
-            }
-            else
-                MessageBox.Show("ဖ်က္မည့္စာရင္း ေရြးေပးပါ။", "ဖ်က္မည္", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+            departmentBusiness.Delete(((DepartmentModel)model).DepartmentID);
         }
     }
 }

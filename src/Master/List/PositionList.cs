@@ -1,69 +1,34 @@
-using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using Orient;
 using SalesAndServiceSoftware.InheritanceForms;
 using SalesAndServiceSoftwareBusiness.Business.Master;
 using SalesAndServiceSoftwareBusiness.Model;
 
 namespace SalesAndServiceSoftware.Master.List
 {
-    public partial class PositionList : WindowTemplate
+    public class PositionList : ListTemplate
     {
         PositionBusiness positionBusiness = new PositionBusiness();
 
         public PositionList()
         {
-            InitializeComponent();
+            Text = "Position List";
+            AddColumn("PositionName", "Position");
         }
 
-        private void PositionList_Load(object sender, EventArgs e)
+        protected override IEnumerable<ModelBase> Find(string name)
         {
-            btnSearch.PerformClick();
+            return positionBusiness.GetPositionInfo(null, name, "PositionName");
         }
 
-        private void btnSearch_Click(object sender, EventArgs e)
+        protected override Form CreateEntry(string status, ModelBase oldModel)
         {
-            dgv.Rows.Clear();
-            foreach (PositionModel model in positionBusiness.GetPositionInfo(null, txtSearch.Text.Trim(), "PositionName"))
-                dgv.Rows.Add(model.PositionID, model.PositionName);
-            if (dgv.Rows.Count > 0)
-                dgv.Rows[0].Selected = true;
+            return new Entry.PositionEntry(status) { oldPositionModel = (PositionModel)oldModel };
         }
 
-        private void btnNew_Click(object sender, EventArgs e)
+        protected override void Delete(ModelBase model)
         {
-            if (OrientForm.ShowDialogForm(new Entry.PositionEntry("AddNew")) == DialogResult.Yes)
-                btnSearch.PerformClick();
-        }
-
-        private void btnEdit_Click(object sender, EventArgs e)
-        {
-            if (dgv.SelectedRows.Count > 0)
-            {
-                Entry.PositionEntry entry = new Entry.PositionEntry("Edit");
-                entry.oldPositionModel = new PositionModel();
-                foreach (DataGridViewColumn column in dgv.Columns)
-                    entry.oldPositionModel.SetPropertyValue(column.Name, dgv.SelectedRows[0].Cells[column.Name].Value);
-                if (OrientForm.ShowDialogForm(entry) == DialogResult.Yes)
-                    btnSearch.PerformClick();
-            }
-            else
-                MessageBox.Show("ျပင္မည့္စာရင္း ေရြးေပးပါ", "ျပင္မည္", MessageBoxButtons.OK, MessageBoxIcon.Warning);
-        }
-
-        private void btnDelete_Click(object sender, EventArgs e)
-        {
-            if (dgv.SelectedRows.Count > 0)
-            {
-                if (OrientForm.ConfirmDeleteMsg() == DialogResult.Yes)
-                {
-                    positionBusiness.Delete(Convert.ToInt32(dgv.SelectedRows[0].Cells["PositionID"].Value));
-                    btnSearch.PerformClick();
-                }
-            }
-            else
-                MessageBox.Show("ဖ်က္မည့္စာရင္း ေရြးေပးပါ။", "ဖ်က္မည္", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+            positionBusiness.Delete(((PositionModel)model).PositionID);
         }
     }
 }

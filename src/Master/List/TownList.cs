@@ -1,69 +1,34 @@
-using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using Orient;
 using SalesAndServiceSoftware.InheritanceForms;
 using SalesAndServiceSoftwareBusiness.Business.Master;
 using SalesAndServiceSoftwareBusiness.Model;
 
 namespace SalesAndServiceSoftware.Master.List
 {
-    public partial class TownList : WindowTemplate
+    public class TownList : ListTemplate
     {
         TownBusiness townBusiness = new TownBusiness();
 
         public TownList()
         {
-            InitializeComponent();
+            Text = "Town List";
+            AddColumn("TownName", "Town");
         }
 
-        private void TownList_Load(object sender, EventArgs e)
+        protected override IEnumerable<ModelBase> Find(string name)
         {
-            btnSearch.PerformClick();
+            return townBusiness.GetTownInfo(null, name, "TownName");
         }
 
-        private void btnSearch_Click(object sender, EventArgs e)
+        protected override Form CreateEntry(string status, ModelBase oldModel)
         {
-            dgv.Rows.Clear();
-            foreach (TownModel model in townBusiness.GetTownInfo(null, txtSearch.Text.Trim(), "TownName"))
-                dgv.Rows.Add(model.TownID, model.TownName);
-            if (dgv.Rows.Count > 0)
-                dgv.Rows[0].Selected = true;
+            return new Entry.TownEntry(status) { oldTownModel = (TownModel)oldModel };
         }
 
-        private void btnNew_Click(object sender, EventArgs e)
+        protected override void Delete(ModelBase model)
         {
-            if (OrientForm.ShowDialogForm(new Entry.TownEntry("AddNew")) == DialogResult.Yes)
-                btnSearch.PerformClick();
-        }
-
-        private void btnEdit_Click(object sender, EventArgs e)
-        {
-            if (dgv.SelectedRows.Count > 0)
-            {
-                Entry.TownEntry entry = new Entry.TownEntry("Edit");
-                entry.oldTownModel = new TownModel();
-                foreach (DataGridViewColumn column in dgv.Columns)
-                    entry.oldTownModel.SetPropertyValue(column.Name, dgv.SelectedRows[0].Cells[column.Name].Value);
-                if (OrientForm.ShowDialogForm(entry) == DialogResult.Yes)
-                    btnSearch.PerformClick();
-            }
-            else
-                MessageBox.Show("ျပင္မည့္စာရင္း ေရြးေပးပါ", "ျပင္မည္", MessageBoxButtons.OK, MessageBoxIcon.Warning);
-        }
-
-        private void btnDelete_Click(object sender, EventArgs e)
-        {
-            if (dgv.SelectedRows.Count > 0)
-            {
-                if (OrientForm.ConfirmDeleteMsg() == DialogResult.Yes)
-                {
-                    townBusiness.Delete(Convert.ToInt32(dgv.SelectedRows[0].Cells["TownID"].Value));
-                    btnSearch.PerformClick();
-                }
-            }
-            else
-                MessageBox.Show("ဖ်က္မည့္စာရင္း ေရြးေပးပါ။", "ဖ်က္မည္", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+            townBusiness.Delete(((TownModel)model).TownID);
         }
     }
 }
