@@ -11,7 +11,7 @@ CREATE TABLE Town (TownID serial PRIMARY KEY, TownName text NOT NULL);
 CREATE TABLE BusinessType (BusinessTypeID serial PRIMARY KEY, BusinessTypeName text NOT NULL);
 CREATE TABLE CustomerType (CustomerTypeID serial PRIMARY KEY, CustomerTypeName text NOT NULL);
 CREATE TABLE Product (ProductID serial PRIMARY KEY, ProductName text NOT NULL);
-CREATE TABLE Job (JobID serial PRIMARY KEY, JobName text NOT NULL, DepartmentID int NOT NULL DEFAULT 0);
+CREATE TABLE Job (JobID serial PRIMARY KEY, JobName text NOT NULL, DepartmentID int NOT NULL REFERENCES Department);
 CREATE TABLE Customer (CustomerID serial PRIMARY KEY, BusinessTypeID int NOT NULL REFERENCES BusinessType,
     CustomerTypeID int NOT NULL DEFAULT 0, TownID int NOT NULL REFERENCES Town,
     BusinessName text NOT NULL, CustomerName text NOT NULL DEFAULT '', CustomerPhoneNo text NOT NULL DEFAULT '',
