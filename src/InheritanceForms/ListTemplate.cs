@@ -3,14 +3,15 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
 using Orient;
+using SalesAndServiceSoftwareBusiness.Business.Master;
 using SalesAndServiceSoftwareBusiness.Model;
 
 namespace SalesAndServiceSoftware.InheritanceForms
 {
     /// <summary>
-    /// The base of the master lists: searches its table by name, and adds, edits and deletes
-    /// through its entry. Each grid column shows the model property of its name; each row keeps
-    /// its model in Tag, which Edit hands to the entry.
+    /// The base of the lists: searches its table (by name, or by the filters a list adds), and
+    /// adds, edits and deletes through its entry. Each grid column shows the model property of its
+    /// name; each row keeps its model in Tag, which Edit hands to the entry.
     /// </summary>
     public class ListTemplate : WindowTemplate
     {
@@ -47,9 +48,38 @@ namespace SalesAndServiceSoftware.InheritanceForms
             };
         }
 
-        protected void AddColumn(string propertyName, string headerText)
+        protected void AddColumn(string propertyName, string headerText, string format = null)
         {
-            dgv.Columns.Add(propertyName, headerText);
+            dgv.Columns[dgv.Columns.Add(propertyName, headerText)].DefaultCellStyle.Format = format;
+        }
+
+        /// <summary>Puts a list's own filters in the top bar, after Delete, in place of the name box.</summary>
+        protected void AddFilters(params Control[] filters)
+        {
+            txtSearch.Visible = false;
+            ClientSize = new Size(1000, 445);
+            int x = 290;
+            foreach (Control filter in filters)
+            {
+                filter.Location = new Point(x, 14);
+                x += filter.Width + 6;
+                Controls.Add(filter);
+            }
+        }
+
+        /// <summary>A date filter in the screens' date format.</summary>
+        protected static DateTimePicker DatePicker(DateTime value)
+        {
+            return new DateTimePicker { Format = Properties.Settings.Default.DateTimeFormat, CustomFormat = Properties.Settings.Default.CustomDateFormat, Width = 120, Value = value };
+        }
+
+        /// <summary>Every staff member, the past ones too, with none chosen.</summary>
+        protected static void LoadStaff(ComboBox cboStaff)
+        {
+            cboStaff.ValueMember = "StaffID";
+            cboStaff.DisplayMember = "StaffName";
+            cboStaff.DataSource = new StaffBusiness().GetStaffInfo_All(null, string.Empty, "StaffName");
+            cboStaff.SelectedIndex = -1;
         }
 
         /// <summary>The records whose name contains name ("" = all).</summary>
@@ -74,11 +104,13 @@ namespace SalesAndServiceSoftware.InheritanceForms
                 dgv.Rows[0].Selected = true;
         }
 
+        // The list is searched again whenever the entry closes: an entry that stays open for the
+        // next record may have saved several, and FirstTimeMarketing does not answer Yes after AddNew.
         private void btnNew_Click(object sender, EventArgs e)
         {
             using (Form entry = CreateEntry("AddNew", null))
-                if (OrientForm.ShowDialogForm(entry) == DialogResult.Yes)
-                    btnSearch.PerformClick();
+                OrientForm.ShowDialogForm(entry);
+            btnSearch.PerformClick();
         }
 
         private void btnEdit_Click(object sender, EventArgs e)
@@ -86,8 +118,8 @@ namespace SalesAndServiceSoftware.InheritanceForms
             if (dgv.SelectedRows.Count > 0)
             {
                 using (Form entry = CreateEntry("Edit", (ModelBase)dgv.SelectedRows[0].Tag))
-                    if (OrientForm.ShowDialogForm(entry) == DialogResult.Yes)
-                        btnSearch.PerformClick();
+                    OrientForm.ShowDialogForm(entry);
+                btnSearch.PerformClick();
             }
             else
                 MessageBox.Show("ျပင္မည့္စာရင္း ေရြးေပးပါ", "ျပင္မည္", MessageBoxButtons.OK, MessageBoxIcon.Warning);

@@ -7,7 +7,8 @@ namespace SalesAndServiceSoftwareBusiness.Business.Transaction
 {
     public class MeetingBusiness
     {
-        const string Select = "SELECT m.*, d.DepartmentName, a.DepartmentName AS AttendanceDepartmentName FROM Meeting m"
+        // A meeting of all staff has no attendance department: "-", as the entry names it.
+        const string Select = "SELECT m.*, d.DepartmentName, coalesce(a.DepartmentName, '-') AS AttendanceDepartmentName FROM Meeting m"
             + " JOIN Department d ON d.DepartmentID = m.DepartmentID LEFT JOIN Department a ON a.DepartmentID = m.AttendanceDepartmentID";
 
         /// <summary>Meetings of a department (0 = all), newest first.</summary>

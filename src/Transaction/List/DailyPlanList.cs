@@ -1,38 +1,33 @@
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using Orient;
 using SalesAndServiceSoftware.InheritanceForms;
 using SalesAndServiceSoftware.Transaction.Job;
-using SalesAndServiceSoftwareBusiness.Business.Master;
 using SalesAndServiceSoftwareBusiness.Business.Transaction;
 using SalesAndServiceSoftwareBusiness.Model;
 
 namespace SalesAndServiceSoftware.Transaction.List
 {
-    public partial class DailyPlanList : WindowTemplate
+    public class DailyPlanList : ListTemplate
     {
         DailyPlanBusiness dailyPlanBusiness = new DailyPlanBusiness();
+        CheckBox chkStaff = new CheckBox { Text = "Staff Name", AutoSize = true };
+        ComboBox cboStaff = new ComboBox { DropDownStyle = ComboBoxStyle.DropDownList, Width = 160, Enabled = false };
+        DateTimePicker dtpFromDate = DatePicker(new DateTime(DateTime.Now.Year, DateTime.Now.Month, 1));
+        DateTimePicker dtpToDate = DatePicker(DateTime.Now.Date);
 
         public DailyPlanList()
         {
-            InitializeComponent();
-            LoadStaff();
-        }
-
-        private void LoadStaff()
-        {
-            List<StaffModel> staffList = new StaffBusiness().GetStaffInfo_All(null, string.Empty, "StaffName");
-            cboStaff.ValueMember = "StaffID";
-            cboStaff.DisplayMember = "StaffName";
-            cboStaff.DataSource = staffList;
-            cboStaff.SelectedIndex = -1;
-        }
-
-        private void DailyPlanList_Load(object sender, EventArgs e)
-        {
-            dtpFromDate.Value = new DateTime(DateTime.Now.Year, DateTime.Now.Month, 1);
-            dtpToDate.Value = DateTime.Now.Date;
+            Text = "Daily Plan List";
+            AddColumn("DailyPlanDate", "Date", Properties.Settings.Default.CustomDateFormat);
+            AddColumn("StaffName", "Staff Name");
+            AddFilters(chkStaff, cboStaff, dtpFromDate, dtpToDate);
+            LoadStaff(cboStaff);
+            chkStaff.CheckedChanged += (sender, e) =>
+            {
+                cboStaff.Enabled = chkStaff.Checked;
+                cboStaff.SelectedIndex = -1;
+            };
             // Users below level 1 see only their own plans, as in the to-do list.
             if (Properties.Settings.Default.UserLevelID != 1)
             {
@@ -40,66 +35,27 @@ namespace SalesAndServiceSoftware.Transaction.List
                 chkStaff.Enabled = cboStaff.Enabled = false;
                 cboStaff.SelectedValue = Properties.Settings.Default.StaffID;
             }
-            btnSearch.PerformClick();
         }
 
-        private void chkStaff_CheckedChanged(object sender, EventArgs e)
+        protected override IEnumerable<ModelBase> Find(string name)
         {
-            cboStaff.Enabled = chkStaff.Checked;
-            cboStaff.SelectedIndex = -1;
-        }
-
-        private void btnSearch_Click(object sender, EventArgs e)
-        {
-            dgv.Rows.Clear();
             int staffID = 0;
             if (Properties.Settings.Default.UserLevelID != 1)
                 staffID = Properties.Settings.Default.StaffID;
             else if (chkStaff.Checked && cboStaff.SelectedIndex != -1)
                 staffID = Convert.ToInt32(cboStaff.SelectedValue);
-
-            foreach (DailyPlanModel model in dailyPlanBusiness.GetDailyPlanInfo(null, staffID, dtpFromDate.Value, dtpToDate.Value))
-                dgv.Rows.Add(model.DailyPlanID, model.DailyPlanDate, model.StaffName);
-            if (dgv.Rows.Count > 0)
-                dgv.Rows[0].Selected = true;
+            return dailyPlanBusiness.GetDailyPlanInfo(null, staffID, dtpFromDate.Value, dtpToDate.Value);
         }
 
-        private void btnNew_Click(object sender, EventArgs e)
+        // The entry reloads the plan and its rows by its ID.
+        protected override Form CreateEntry(string status, ModelBase oldModel)
         {
-            // Closed dialogs are disposed here; a modal form is not disposed by closing it.
-            using (DailyPlanEntry entry = new DailyPlanEntry("AddNew"))
-                if (OrientForm.ShowDialogForm(entry) == DialogResult.Yes)
-                    btnSearch.PerformClick();
+            return new DailyPlanEntry(status) { oldDailyPlanModel = (DailyPlanModel)oldModel };
         }
 
-        private void btnEdit_Click(object sender, EventArgs e)
+        protected override void Delete(ModelBase model)
         {
-            if (dgv.SelectedRows.Count > 0)
-            {
-                // The entry reloads the plan and its rows by this ID.
-                using (DailyPlanEntry entry = new DailyPlanEntry("Edit"))
-                {
-                    entry.oldDailyPlanModel = new DailyPlanModel { DailyPlanID = Convert.ToInt32(dgv.SelectedRows[0].Cells["DailyPlanID"].Value) };
-                    if (OrientForm.ShowDialogForm(entry) == DialogResult.Yes)
-                        btnSearch.PerformClick();
-                }
-            }
-            else
-                MessageBox.Show("ျပင္မည့္စာရင္း ေရြးေပးပါ", "ျပင္မည္", MessageBoxButtons.OK, MessageBoxIcon.Warning);
-        }
-
-        private void btnDelete_Click(object sender, EventArgs e)
-        {
-            if (dgv.SelectedRows.Count > 0)
-            {
-                if (OrientForm.ConfirmDeleteMsg() == DialogResult.Yes)
-                {
-                    dailyPlanBusiness.Delete(Convert.ToInt32(dgv.SelectedRows[0].Cells["DailyPlanID"].Value));
-                    btnSearch.PerformClick();
-                }
-            }
-            else
-                MessageBox.Show("ဖ်က္မည့္စာရင္း ေရြးေပးပါ။", "ဖ်က္မည္", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+            dailyPlanBusiness.Delete(((DailyPlanModel)model).DailyPlanID);
         }
     }
 }
