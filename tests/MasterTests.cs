@@ -38,7 +38,7 @@ namespace SalesAndServiceSoftware.Tests
                 DataGridView dgv = Ui.Get<DataGridView>(list, "dgv");
                 Ui.OnShown<ProductEntry>(entry =>
                 {
-                    TextBox name = Ui.Get<TextBox>(entry, "txtProductName");
+                    TextBox name = Ui.Get<TextBox>(entry, "txtName");
                     Assert.Equal("POS", name.Text);
                     name.Text = "POS Plus";
                     Ui.Click(entry, "btnSave");
