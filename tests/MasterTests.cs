@@ -29,7 +29,7 @@ namespace SalesAndServiceSoftware.Tests
         }
 
         [Fact]
-        public void MasterRecordEditedAndDeletedThroughItsList()
+        public void MasterRecordAddedEditedAndDeletedThroughItsList()
         {
             new Db();
             Ui.Run(() =>
@@ -38,17 +38,26 @@ namespace SalesAndServiceSoftware.Tests
                 DataGridView dgv = Ui.Get<DataGridView>(list, "dgv");
                 Ui.OnShown<ProductEntry>(entry =>
                 {
+                    Ui.Get<TextBox>(entry, "txtName").Text = "CRM";
+                    Ui.Click(entry, "btnSave");
+                    entry.Close();
+                });
+                Ui.Click(list, "btnNew");
+                Assert.Equal(new object[] { "CRM", "POS" }, dgv.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["ProductName"].Value));
+
+                Ui.OnShown<ProductEntry>(entry =>
+                {
                     TextBox name = Ui.Get<TextBox>(entry, "txtName");
-                    Assert.Equal("POS", name.Text);
-                    name.Text = "POS Plus";
+                    Assert.Equal("CRM", name.Text);
+                    name.Text = "CRM Plus";
                     Ui.Click(entry, "btnSave");
                 });
                 Ui.Click(list, "btnEdit");
-                Assert.Equal("POS Plus", dgv.Rows.Cast<DataGridViewRow>().Single().Cells["ProductName"].Value);
+                Assert.Equal("CRM Plus", dgv.Rows[0].Cells["ProductName"].Value);
 
                 Ui.OnMessageBox(answer: DialogResult.Yes);
                 Ui.Click(list, "btnDelete");
-                Assert.Empty(dgv.Rows);
+                Assert.Equal("POS", dgv.Rows.Cast<DataGridViewRow>().Single().Cells["ProductName"].Value);
             });
         }
     }
