@@ -17,15 +17,5 @@ namespace SalesAndServiceSoftwareBusiness.Business.Master
         {
             return (int)DbHelper.Scalar("INSERT INTO CustomerType (CustomerTypeName) VALUES (@CustomerTypeName) RETURNING CustomerTypeID", new { model.CustomerTypeName });
         }
-
-        public void Edit(CustomerTypeModel model)
-        {
-            DbHelper.Execute("UPDATE CustomerType SET CustomerTypeName = @CustomerTypeName WHERE CustomerTypeID = @CustomerTypeID", new { model.CustomerTypeName, model.CustomerTypeID });
-        }
-
-        public void Delete(int id)
-        {
-            DbHelper.Execute("DELETE FROM CustomerType WHERE CustomerTypeID = @ID", new { ID = id });
-        }
     }
 }
