@@ -18,7 +18,7 @@ CREATE TABLE Customer (CustomerID serial PRIMARY KEY, BusinessTypeID int NOT NUL
     CustomerAddress text NOT NULL DEFAULT '', Remark text NOT NULL DEFAULT '');
 CREATE TABLE ProjectResources (ProjectResourcesID serial PRIMARY KEY,
     BusinessTypeID int NOT NULL REFERENCES BusinessType, CustomerID int NOT NULL REFERENCES Customer,
-    CustomerName text, CustomerAddress text, StaffID int NOT NULL REFERENCES Staff, StaffID_Service int NOT NULL REFERENCES Staff,
+    StaffID int NOT NULL REFERENCES Staff, StaffID_Service int NOT NULL REFERENCES Staff,
     ProductID int NOT NULL REFERENCES Product, ProjectName text, BasicSoftwarePackage text, AdditionalFeatures text,
     FunctionExtensions text, SpecialFeatures text, ForServerConfig text, OSVersion text, DatabaseType text,
     ForClientConfig text, NetworkConfig text, BarcodeSetting text, PrinterSetting text, BackUpRestore text,

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using SalesAndServiceSoftwareBusiness.Business.Master;
 using SalesAndServiceSoftwareBusiness.Business.Transaction;
+using SalesAndServiceSoftwareBusiness.Data;
 using SalesAndServiceSoftwareBusiness.Model;
 using Xunit;
 
@@ -33,7 +34,7 @@ namespace SalesAndServiceSoftware.Tests
             CustomerBusiness business = new CustomerBusiness();
             int otherID = business.AddNew(new CustomerModel { BusinessName = "Golden Bakery", CustomerName = "", CustomerPhoneNo = "", CustomerAddress = "", Remark = "",
                 BusinessTypeID = new BusinessTypeBusiness().AddNew(new BusinessTypeModel { BusinessTypeName = "Wholesale" }),
-                CustomerTypeID = new CustomerTypeBusiness().AddNew(new CustomerTypeModel { CustomerTypeName = "VIP" }),
+                CustomerTypeID = (int)DbHelper.Scalar("INSERT INTO CustomerType (CustomerTypeName) VALUES (@Name) RETURNING CustomerTypeID", new { Name = "VIP" }),
                 TownID = new TownBusiness().AddNew(new TownModel { TownName = "Mandalay" }) });
             CustomerModel other = business.GetCustomerInfoByIdentity(null, otherID);
             Func<int, int, int, string, string, string[]> names = (type, customerType, town, name, orderBy) =>

@@ -26,7 +26,7 @@ namespace SalesAndServiceSoftware.Tests
             StaffID = new StaffBusiness().AddNew(new StaffModel { StaffName = "Aung Aung", DepartmentID = DepartmentID, PositionID = PositionID, IsActive = true });
             TownID = new TownBusiness().AddNew(new TownModel { TownName = "Yangon" });
             BusinessTypeID = new BusinessTypeBusiness().AddNew(new BusinessTypeModel { BusinessTypeName = "Retail" });
-            CustomerTypeID = new CustomerTypeBusiness().AddNew(new CustomerTypeModel { CustomerTypeName = "Regular" });
+            CustomerTypeID = (int)DbHelper.Scalar("INSERT INTO CustomerType (CustomerTypeName) VALUES (@Name) RETURNING CustomerTypeID", new { Name = "Regular" });
             CustomerID = new CustomerBusiness().AddNew(new CustomerModel { BusinessTypeID = BusinessTypeID, CustomerTypeID = CustomerTypeID, TownID = TownID,
                 BusinessName = "Shwe Mart", CustomerName = "U Ba", CustomerPhoneNo = "09-111", CustomerAddress = "1 Main Road", Remark = "-" });
             ProductID = new ProductBusiness().AddNew(new ProductModel { ProductName = "POS" });

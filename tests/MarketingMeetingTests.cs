@@ -1,6 +1,5 @@
 using System.Linq;
 using System.Windows.Forms;
-using CrystalDecisions.Windows.Forms;
 using SalesAndServiceSoftware.InheritanceForms;
 using SalesAndServiceSoftware.Transaction.Entry;
 using SalesAndServiceSoftware.Transaction.List;
@@ -38,7 +37,7 @@ namespace SalesAndServiceSoftware.Tests
                 Ui.Get<CheckBox>(report, "chkStaff").Checked = true;
                 Ui.Get<ComboBox>(report, "cboStaff").SelectedValue = db.StaffID;
                 Ui.Click(report, "btnSearch");
-                DataGridView grid = Ui.Get<CrystalReportViewer>(report, "crv").Grid;
+                DataGridView grid = Ui.ReportRows(report);
                 Assert.Equal(1, grid.Rows.Count);
                 Assert.Equal("POS", grid.Rows[0].Cells["ProductName"].Value);
             });
@@ -102,11 +101,15 @@ namespace SalesAndServiceSoftware.Tests
                 DataGridView dgv = Ui.Get<DataGridView>(list, "dgv");
                 Assert.Equal(1, dgv.Rows.Count);
                 Assert.Equal("Shwe Mart POS", dgv.Rows[0].Cells["ProjectName"].Value);
+                // The customer's own name and address, not stored with the record.
+                Assert.Equal("U Ba", dgv.Rows[0].Cells["CustomerName"].Value);
+                Assert.Equal("1 Main Road", dgv.Rows[0].Cells["CustomerAddress"].Value);
 
                 Ui.Click(list, "btnPrint");
-                ReportTemplate report = Application.OpenForms.OfType<ReportTemplate>().Single();
-                Assert.Equal(1, report.crv.Grid.Rows.Count);
-                Assert.Equal("Shwe Mart POS", report.crv.Grid.Rows[0].Cells["ProjectName"].Value);
+                DataGridView printed = Ui.ReportRows(Application.OpenForms.OfType<ReportTemplate>().Single());
+                Assert.Equal(1, printed.Rows.Count);
+                Assert.Equal("Shwe Mart POS", printed.Rows[0].Cells["ProjectName"].Value);
+                Assert.Equal("U Ba", printed.Rows[0].Cells["CustomerName"].Value);
             });
         }
     }

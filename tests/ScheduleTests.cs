@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
-using CrystalDecisions.Windows.Forms;
 using SalesAndServiceSoftware.Transaction.Job;
 using SalesAndServiceSoftware.Transaction.List;
 using SalesAndServiceSoftware.Transaction.Report;
@@ -62,7 +61,7 @@ namespace SalesAndServiceSoftware.Tests
                 DailyPlanReport report = Ui.Show(new DailyPlanReport());
                 Ui.Click(report, "btnSearch");
                 // The report opens grouped by day, staff, business, project and job type (designer defaults).
-                DataGridViewRow shown = Ui.Get<CrystalReportViewer>(report, "crv").Grid.Rows.Cast<DataGridViewRow>().Single();
+                DataGridViewRow shown = Ui.ReportRows(report).Rows.Cast<DataGridViewRow>().Single();
                 Assert.Equal(System.DateTime.Today.ToString("yyyy-MM-dd"), shown.Cells["Period"].Value);
                 Assert.Equal("Aung Aung", shown.Cells["StaffName"].Value);
                 Assert.Equal("Shwe Mart", shown.Cells["BusinessName"].Value);

@@ -3,6 +3,7 @@ using System.Linq;
 using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
+using CrystalDecisions.Windows.Forms;
 
 namespace SalesAndServiceSoftware.Tests
 {
@@ -44,6 +45,12 @@ namespace SalesAndServiceSoftware.Tests
             for (; field == null && type != null; type = type.BaseType)
                 field = type.GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public);
             return (T)field.GetValue(form);
+        }
+
+        /// <summary>The table in which a form's report viewer (field crv) lays out the report's rows.</summary>
+        public static DataGridView ReportRows(Form form)
+        {
+            return Get<CrystalReportViewer>(form, "crv").Controls.OfType<DataGridView>().Single();
         }
 
         public static void Click(Form form, string button)

@@ -18,8 +18,6 @@ namespace SalesAndServiceSoftware.InheritanceForms
         string caption;
         bool hadUserSavedData;
 
-        public NameEntryTemplate() { }
-
         protected NameEntryTemplate(string _status, string _caption, string labelText)
         {
             status = _status;

@@ -7,7 +7,7 @@ namespace SalesAndServiceSoftware.InheritanceForms
     /// <summary>A window showing one report.</summary>
     public class ReportTemplate : WindowTemplate
     {
-        public CrystalReportViewer crv = new CrystalReportViewer { Dock = DockStyle.Fill };
+        CrystalReportViewer crv = new CrystalReportViewer { Dock = DockStyle.Fill };
 
         public ReportTemplate(ReportDocument reportDocument)
         {

@@ -38,9 +38,6 @@ namespace CrystalDecisions.Windows.Forms
         public string SelectionFormula { get; set; }
         public string ViewTimeSelectionFormula { get; set; }
 
-        /// <summary>The shown report's rows, as the viewer's table holds them.</summary>
-        public DataGridView Grid { get { return grid; } }
-
         public object ReportSource
         {
             get { return reportSource; }

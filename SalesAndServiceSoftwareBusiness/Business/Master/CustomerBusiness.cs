@@ -11,9 +11,8 @@ namespace SalesAndServiceSoftwareBusiness.Business.Master
             + " LEFT JOIN CustomerType t ON t.CustomerTypeID = c.CustomerTypeID";
 
         /// <summary>
-        /// Customers filtered by business type, customer type and town (0 = any) and by business
-        /// name ("" = any): a part of it, or the whole name when isExactName. isDescending turns
-        /// the order round.
+        /// Customers filtered by business type, customer type and town (0 = any) and by a part of
+        /// the business name ("" = any). Every caller passes false for isExactName and isDescending.
         /// </summary>
         public List<CustomerModel> GetCustomerInfo(string[] cols, int businessTypeID, int customerTypeID, int townID, string businessName,
             bool isExactName, bool isDescending, string orderBy)
@@ -21,8 +20,7 @@ namespace SalesAndServiceSoftwareBusiness.Business.Master
             return DbHelper.Query<CustomerModel>(cols, Select
                 + " WHERE (@BusinessTypeID = 0 OR c.BusinessTypeID = @BusinessTypeID) AND (@CustomerTypeID = 0 OR c.CustomerTypeID = @CustomerTypeID)"
                 + " AND (@TownID = 0 OR c.TownID = @TownID)"
-                + (isExactName ? " AND (@BusinessName = '' OR c.BusinessName = @BusinessName)" : " AND c.BusinessName ILIKE '%' || @BusinessName || '%'")
-                + " ORDER BY " + DbHelper.OrderBy<CustomerModel>(orderBy, "BusinessName") + (isDescending ? " DESC" : string.Empty),
+                + " AND c.BusinessName ILIKE '%' || @BusinessName || '%' ORDER BY " + DbHelper.OrderBy<CustomerModel>(orderBy, "BusinessName"),
                 new { BusinessTypeID = businessTypeID, CustomerTypeID = customerTypeID, TownID = townID, BusinessName = businessName ?? string.Empty });
         }
 

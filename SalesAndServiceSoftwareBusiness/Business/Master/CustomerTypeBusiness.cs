@@ -12,10 +12,5 @@ namespace SalesAndServiceSoftwareBusiness.Business.Master
             return DbHelper.Query<CustomerTypeModel>(cols, "SELECT * FROM CustomerType WHERE CustomerTypeName ILIKE '%' || @Name || '%' ORDER BY "
                 + DbHelper.OrderBy<CustomerTypeModel>(orderBy, "CustomerTypeName"), new { Name = name ?? string.Empty });
         }
-
-        public int AddNew(CustomerTypeModel model)
-        {
-            return (int)DbHelper.Scalar("INSERT INTO CustomerType (CustomerTypeName) VALUES (@CustomerTypeName) RETURNING CustomerTypeID", new { model.CustomerTypeName });
-        }
     }
 }

@@ -7,11 +7,11 @@ namespace SalesAndServiceSoftwareBusiness.Business.Transaction
 {
     public class ProjectResourcesBusiness
     {
-        const string Select = "SELECT r.*, b.BusinessTypeName, c.BusinessName, o.StaffName AS ProjectOwner, s.StaffName AS ServicePerson, p.ProductName"
+        const string Select = "SELECT r.*, b.BusinessTypeName, c.BusinessName, c.CustomerName, c.CustomerAddress, o.StaffName AS ProjectOwner, s.StaffName AS ServicePerson, p.ProductName"
             + " FROM ProjectResources r JOIN BusinessType b ON b.BusinessTypeID = r.BusinessTypeID JOIN Customer c ON c.CustomerID = r.CustomerID"
             + " JOIN Staff o ON o.StaffID = r.StaffID JOIN Staff s ON s.StaffID = r.StaffID_Service JOIN Product p ON p.ProductID = r.ProductID";
 
-        const string Columns = "BusinessTypeID, CustomerID, CustomerName, CustomerAddress, StaffID, StaffID_Service, ProductID, ProjectName,"
+        const string Columns = "BusinessTypeID, CustomerID, StaffID, StaffID_Service, ProductID, ProjectName,"
             + " BasicSoftwarePackage, AdditionalFeatures, FunctionExtensions, SpecialFeatures, ForServerConfig, OSVersion, DatabaseType,"
             + " ForClientConfig, NetworkConfig, BarcodeSetting, PrinterSetting, BackUpRestore, Others, Remarks, Login, HarddiskSerialKey,"
             + " UserManual, TroubleShooting";
@@ -52,7 +52,7 @@ namespace SalesAndServiceSoftwareBusiness.Business.Transaction
         {
             return new
             {
-                m.ProjectResourcesID, m.BusinessTypeID, m.CustomerID, m.CustomerName, m.CustomerAddress, m.StaffID, m.StaffID_Service, m.ProductID,
+                m.ProjectResourcesID, m.BusinessTypeID, m.CustomerID, m.StaffID, m.StaffID_Service, m.ProductID,
                 m.ProjectName, m.BasicSoftwarePackage, m.AdditionalFeatures, m.FunctionExtensions, m.SpecialFeatures, m.ForServerConfig,
                 m.OSVersion, m.DatabaseType, m.ForClientConfig, m.NetworkConfig, m.BarcodeSetting, m.PrinterSetting, m.BackUpRestore,
                 m.Others, m.Remarks, m.Login, m.HarddiskSerialKey, m.UserManual, m.TroubleShooting
