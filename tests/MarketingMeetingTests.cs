@@ -1,5 +1,6 @@
 using System.Linq;
 using System.Windows.Forms;
+using SalesAndServiceSoftware.Browser;
 using SalesAndServiceSoftware.InheritanceForms;
 using SalesAndServiceSoftware.Transaction.Entry;
 using SalesAndServiceSoftware.Transaction.List;
@@ -23,6 +24,9 @@ namespace SalesAndServiceSoftware.Tests
                     Ui.Get<ComboBox>(entry, "cboStaff").SelectedValue = db.StaffID;
                     Ui.Get<ComboBox>(entry, "cboBusinessType").SelectedValue = db.BusinessTypeID;
                     Ui.Get<ComboBox>(entry, "cboBusinessName").SelectedValue = db.CustomerID;
+                    Ui.OnShown<SearchBusinessName>(search => search.Close());   // closed without a pick
+                    Ui.Click(entry, "btnSearchBusinessName");
+                    Assert.Equal(db.CustomerID, Ui.Get<ComboBox>(entry, "cboBusinessName").SelectedValue);
                     Ui.Get<ComboBox>(entry, "cboProject").SelectedValue = db.ProductID;
                     Ui.Click(entry, "btnSave");
                     entry.Close();
@@ -52,6 +56,10 @@ namespace SalesAndServiceSoftware.Tests
                 MeetingList list = Ui.Show(new MeetingList());
                 Ui.OnShown<MeetingEntry>(entry =>
                 {
+                    string notice = null;
+                    Ui.OnMessageBox(text => notice = text);
+                    Ui.Click(entry, "btnSave");
+                    Assert.Contains("Choose Meeting Department.", notice);
                     Ui.Get<ComboBox>(entry, "cboMeetingDepartment").SelectedValue = db.DepartmentID;
                     Assert.Equal("SA001", Ui.Get<TextBox>(entry, "txtMeetingNo").Text);
                     Ui.Get<CheckBox>(entry, "chkAll").Checked = true;

@@ -13,7 +13,7 @@ namespace SalesAndServiceSoftware.Browser
         /// One instance serves every search made while the dialog is open.
         /// </summary>
         CustomerBusiness customerBusiness = new CustomerBusiness();   // CustomerBusiness pourpuse to get all information related to the customer
-        public CustomerModel customerModel = new CustomerModel();                     // CustomerModel pourpuse to get specific information related to the single customer
+        public CustomerModel customerModel;                     // CustomerModel pourpuse to get specific information related to the single customer
 
         /// <summary>
         /// Replaced on every search; the grid holds its own copy of the values.
@@ -161,8 +161,7 @@ namespace SalesAndServiceSoftware.Browser
         private void SearchBusinessName_FormClosing(object sender, FormClosingEventArgs e)
         {
             // The caller reads DialogResult: Yes only when a row was picked. customerModel starts
-            // as a new instance, so closing without a pick still gives Yes unless AddCustomer ran
-            // with no selected row and set it to null.
+            // as null, so closing without a pick gives No.
             DialogResult = customerModel == null ? DialogResult.No : DialogResult.Yes;
         }
 

@@ -443,6 +443,7 @@ namespace SalesAndServiceSoftware.Transaction.Entry
             {
                 cboBusinessType.SelectedValue = SearchBusinessType.businessTypeID;
             }
+            SearchBusinessType.Dispose();
         }
 
         private void btnSearchBusinessName_Click(object sender, EventArgs e)
@@ -452,8 +453,11 @@ namespace SalesAndServiceSoftware.Transaction.Entry
             // A null customerModel means nothing was picked in the search.
             if (SearchBusinessName.customerModel!=null)
             {
+                // The customer's own business type loads the list that holds the customer.
+                cboBusinessType.SelectedValue = SearchBusinessName.customerModel.BusinessTypeID;
                 cboBusinessName.SelectedValue = SearchBusinessName.customerModel.CustomerID;
             }
+            SearchBusinessName.Dispose();
         }
     }
 }

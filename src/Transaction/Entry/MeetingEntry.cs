@@ -310,6 +310,11 @@ namespace SalesAndServiceSoftware.Transaction.Entry
             bool flag = true;
             notice = string.Empty;
 
+            if (cboMeetingDepartment.SelectedIndex == -1)
+            {
+                notice += "Choose Meeting Department.\n";
+                flag = false;
+            }
             if (string.IsNullOrEmpty(dtpMeetingFromTime.Text.Trim()))
             {
                 notice += "Choose Meeting From Time.\n";

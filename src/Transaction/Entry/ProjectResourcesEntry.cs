@@ -443,6 +443,7 @@ namespace SalesAndServiceSoftware.Transaction.Entry
                 // just as a manual pick does.
                 this.cboBusinessType.SelectedValue = frm.businessTypeID;
             }
+            frm.Dispose();
         }
 
         private void btnSearchBusinessName_Click_1(object sender, EventArgs e)
@@ -452,10 +453,11 @@ namespace SalesAndServiceSoftware.Transaction.Entry
             // A null customerModel means the search was closed without a choice.
             if (frm.customerModel != null)
             {
-                // Selecting the customer here does not change the business type. The customer can
-                // only be found if it is in the list currently loaded for the selected type.
+                // The customer's own business type loads the list that holds the customer.
+                this.cboBusinessType.SelectedValue = frm.customerModel.BusinessTypeID;
                 this.cboBusinessName.SelectedValue = frm.customerModel.CustomerID;
             }
+            frm.Dispose();
         }
 
         #endregion

@@ -315,6 +315,7 @@ namespace SalesAndServiceSoftware.Transaction.Entry
             if (dgv.CurrentCell.ColumnIndex == 1)
             {
                 comb = e.Control as ComboBox;
+                comb.SelectedIndexChanged -= new EventHandler(comb_SelectedIndexChanged);
                 comb.SelectedIndexChanged += new EventHandler(comb_SelectedIndexChanged);
             }
         }
@@ -353,6 +354,7 @@ namespace SalesAndServiceSoftware.Transaction.Entry
             // plan ID found for that member's latest date.
             DateTime latestDate = dailyPlanBusiness.GetLatestDate(DateTime.Now, Convert.ToInt32(cboStaff.SelectedValue));
             int loadedDailyPlanID = dailyPlanBusiness.GetLatestDateAndStaffID(latestDate, Convert.ToInt32(cboStaff.SelectedValue));
+            dailyPlanList.Clear();
 
             foreach (DataGridViewRow rowItem in dgv.SelectedRows)
             {

@@ -285,6 +285,7 @@ namespace SalesAndServiceSoftware.Transaction.List
             {
                 cboBusinessType.SelectedValue = sbn.businessTypeID;
             }
+            sbn.Dispose();
         }
 
         private void btnSearchBusinessName_Click_1(object sender, EventArgs e)
@@ -294,8 +295,12 @@ namespace SalesAndServiceSoftware.Transaction.List
             // A null model means nothing was picked in the browser.
             if (sbn.customerModel != null)
             {
+                // A chosen business type gives way to the customer's own, whose list holds the customer.
+                if (cboBusinessType.SelectedIndex != -1)
+                    cboBusinessType.SelectedValue = sbn.customerModel.BusinessTypeID;
                 cboBusinessName.SelectedValue = sbn.customerModel.CustomerID;
             }
+            sbn.Dispose();
         }
         #endregion
 

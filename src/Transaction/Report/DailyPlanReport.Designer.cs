@@ -158,7 +158,7 @@ namespace SalesAndServiceSoftware.Transaction.Report
             this.chkGroupByJobType.Checked = true;
             this.chkGroupByJobType.CheckState = System.Windows.Forms.CheckState.Checked;
             this.chkGroupByJobType.Font = new System.Drawing.Font("Zawgyi-One", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.chkGroupByJobType.Location = new System.Drawing.Point(3, 160);
+            this.chkGroupByJobType.Location = new System.Drawing.Point(106, 77);
             this.chkGroupByJobType.Name = "chkGroupByJobType";
             this.chkGroupByJobType.Size = new System.Drawing.Size(75, 24);
             this.chkGroupByJobType.TabIndex = 376;

@@ -339,6 +339,7 @@ namespace SalesAndServiceSoftware.Transaction.Report
 
             if(showPopUp.customerModel != null)
                 cboBusinessName.SelectedValue = showPopUp.customerModel.CustomerID;
+            showPopUp.Dispose();
         }
         
         /// <summary>
