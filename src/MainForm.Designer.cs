@@ -18,7 +18,7 @@ namespace SalesAndServiceSoftware
             this.menuStrip1 = new System.Windows.Forms.MenuStrip();
             this.masterToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.mnuProduct = new System.Windows.Forms.ToolStripMenuItem();
-            this.mnuCustomerType = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnuJobType = new System.Windows.Forms.ToolStripMenuItem();
             this.toolStripSeparator1 = new System.Windows.Forms.ToolStripSeparator();
             this.mnuDepartment = new System.Windows.Forms.ToolStripMenuItem();
             this.mnuPostition = new System.Windows.Forms.ToolStripMenuItem();
@@ -57,7 +57,7 @@ namespace SalesAndServiceSoftware
             // 
             this.masterToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.mnuProduct,
-            this.mnuCustomerType,
+            this.mnuJobType,
             this.toolStripSeparator1,
             this.mnuDepartment,
             this.mnuPostition,
@@ -77,12 +77,12 @@ namespace SalesAndServiceSoftware
             this.mnuProduct.Text = "Project";
             this.mnuProduct.Click += new System.EventHandler(this.mnuProduct_Click);
             // 
-            // mnuCustomerType
+            // mnuJobType
             // 
-            this.mnuCustomerType.Name = "mnuCustomerType";
-            this.mnuCustomerType.Size = new System.Drawing.Size(155, 24);
-            this.mnuCustomerType.Text = "Job Type";
-            this.mnuCustomerType.Click += new System.EventHandler(this.mnuCustomerType_Click);
+            this.mnuJobType.Name = "mnuJobType";
+            this.mnuJobType.Size = new System.Drawing.Size(155, 24);
+            this.mnuJobType.Text = "Job Type";
+            this.mnuJobType.Click += new System.EventHandler(this.mnuJobType_Click);
             // 
             // toolStripSeparator1
             // 
@@ -249,7 +249,7 @@ namespace SalesAndServiceSoftware
         private System.Windows.Forms.ToolStripMenuItem masterToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem mnuStaff;
         private System.Windows.Forms.ToolStripMenuItem mnuBusinessType;
-        private System.Windows.Forms.ToolStripMenuItem mnuCustomerType;
+        private System.Windows.Forms.ToolStripMenuItem mnuJobType;
         private System.Windows.Forms.ToolStripMenuItem mnuTown;
         private System.Windows.Forms.ToolStripMenuItem mnuProduct;
         private System.Windows.Forms.ToolStripMenuItem mnuCustomer;

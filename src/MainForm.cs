@@ -62,10 +62,7 @@ namespace SalesAndServiceSoftware
             OrientForm.ShowForm(this, new BusinessTypeList());
         }
 
-        /// <summary>
-        /// Despite its name, this handler opens the job list, matching the "Job Type" caption.
-        /// </summary>
-        private void mnuCustomerType_Click(object sender, EventArgs e)
+        private void mnuJobType_Click(object sender, EventArgs e)
         {
             OrientForm.ShowForm(this, new JobList());
         }

@@ -64,8 +64,8 @@ namespace SalesAndServiceSoftware.Transaction.Entry
             this.rdoFollowUp = new System.Windows.Forms.RadioButton();
             this.dtpMarketingDate = new System.Windows.Forms.DateTimePicker();
             this.btnNewProduct = new System.Windows.Forms.Button();
-            this.btnCustomerName = new System.Windows.Forms.Button();
-            this.btnNewCustomerType = new System.Windows.Forms.Button();
+            this.btnNewCustomer = new System.Windows.Forms.Button();
+            this.btnNewBusinessType = new System.Windows.Forms.Button();
             this.btnNewStaff = new System.Windows.Forms.Button();
             this.btnCancel = new System.Windows.Forms.Button();
             this.btnSave = new System.Windows.Forms.Button();
@@ -123,7 +123,7 @@ namespace SalesAndServiceSoftware.Transaction.Entry
             this.cboBusinessName.Name = "cboBusinessName";
             this.cboBusinessName.Size = new System.Drawing.Size(190, 28);
             this.cboBusinessName.TabIndex = 20;
-            this.cboBusinessName.SelectedIndexChanged += new System.EventHandler(this.cboCustomerName_SelectedIndexChanged);
+            this.cboBusinessName.SelectedIndexChanged += new System.EventHandler(this.cboBusinessName_SelectedIndexChanged);
             // 
             // label3
             // 
@@ -554,27 +554,27 @@ namespace SalesAndServiceSoftware.Transaction.Entry
             this.btnNewProduct.Visible = false;
             this.btnNewProduct.Click += new System.EventHandler(this.btnNewProduct_Click);
             // 
-            // btnCustomerName
+            // btnNewCustomer
             // 
-            this.btnCustomerName.Image = global::SalesAndServiceSoftware.Properties.Resources.New;
-            this.btnCustomerName.Location = new System.Drawing.Point(353, 109);
-            this.btnCustomerName.Name = "btnCustomerName";
-            this.btnCustomerName.Size = new System.Drawing.Size(34, 29);
-            this.btnCustomerName.TabIndex = 39;
-            this.btnCustomerName.UseVisualStyleBackColor = true;
-            this.btnCustomerName.Visible = false;
-            this.btnCustomerName.Click += new System.EventHandler(this.btnCustomerName_Click);
+            this.btnNewCustomer.Image = global::SalesAndServiceSoftware.Properties.Resources.New;
+            this.btnNewCustomer.Location = new System.Drawing.Point(353, 109);
+            this.btnNewCustomer.Name = "btnNewCustomer";
+            this.btnNewCustomer.Size = new System.Drawing.Size(34, 29);
+            this.btnNewCustomer.TabIndex = 39;
+            this.btnNewCustomer.UseVisualStyleBackColor = true;
+            this.btnNewCustomer.Visible = false;
+            this.btnNewCustomer.Click += new System.EventHandler(this.btnNewCustomer_Click);
             // 
-            // btnNewCustomerType
+            // btnNewBusinessType
             // 
-            this.btnNewCustomerType.Image = global::SalesAndServiceSoftware.Properties.Resources.New;
-            this.btnNewCustomerType.Location = new System.Drawing.Point(352, 75);
-            this.btnNewCustomerType.Name = "btnNewCustomerType";
-            this.btnNewCustomerType.Size = new System.Drawing.Size(34, 29);
-            this.btnNewCustomerType.TabIndex = 38;
-            this.btnNewCustomerType.UseVisualStyleBackColor = true;
-            this.btnNewCustomerType.Visible = false;
-            this.btnNewCustomerType.Click += new System.EventHandler(this.btnNewCustomerType_Click);
+            this.btnNewBusinessType.Image = global::SalesAndServiceSoftware.Properties.Resources.New;
+            this.btnNewBusinessType.Location = new System.Drawing.Point(352, 75);
+            this.btnNewBusinessType.Name = "btnNewBusinessType";
+            this.btnNewBusinessType.Size = new System.Drawing.Size(34, 29);
+            this.btnNewBusinessType.TabIndex = 38;
+            this.btnNewBusinessType.UseVisualStyleBackColor = true;
+            this.btnNewBusinessType.Visible = false;
+            this.btnNewBusinessType.Click += new System.EventHandler(this.btnNewBusinessType_Click);
             // 
             // btnNewStaff
             // 
@@ -761,8 +761,8 @@ namespace SalesAndServiceSoftware.Transaction.Entry
             this.Controls.Add(this.cboBusinessType);
             this.Controls.Add(this.label5);
             this.Controls.Add(this.btnNewProduct);
-            this.Controls.Add(this.btnCustomerName);
-            this.Controls.Add(this.btnNewCustomerType);
+            this.Controls.Add(this.btnNewCustomer);
+            this.Controls.Add(this.btnNewBusinessType);
             this.Controls.Add(this.btnNewStaff);
             this.Controls.Add(this.btnCancel);
             this.Controls.Add(this.rdoFollowUp);
@@ -846,8 +846,8 @@ namespace SalesAndServiceSoftware.Transaction.Entry
         private System.Windows.Forms.Label lblContactName;
         private System.Windows.Forms.TextBox txtContactName_FollowUp;
         private System.Windows.Forms.Button btnNewStaff;
-        private System.Windows.Forms.Button btnNewCustomerType;
-        private System.Windows.Forms.Button btnCustomerName;
+        private System.Windows.Forms.Button btnNewBusinessType;
+        private System.Windows.Forms.Button btnNewCustomer;
         private System.Windows.Forms.Button btnNewProduct;
         private System.Windows.Forms.ComboBox cboBusinessType;
         private System.Windows.Forms.Label label5;

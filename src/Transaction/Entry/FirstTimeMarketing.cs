@@ -107,7 +107,7 @@ namespace SalesAndServiceSoftware.Transaction.Entry
                 // reloads cboBusinessName with that type's customers, and CustomerID can only be
                 // selected once it is in that list.
                 cboBusinessType.SelectedValue = oldFirstTimeMarketingModel.BusinessTypeID;
-                // Selecting the customer fires cboCustomerName_SelectedIndexChanged, which clears
+                // Selecting the customer fires cboBusinessName_SelectedIndexChanged, which clears
                 // and refills town, phone and address from the customer record.
                 cboBusinessName.SelectedValue = oldFirstTimeMarketingModel.CustomerID;
                 // This line runs after the customer is selected, so the stored TownName overwrites
@@ -184,7 +184,7 @@ namespace SalesAndServiceSoftware.Transaction.Entry
             }
         }
 
-        private void btnNewCustomerType_Click(object sender, EventArgs e)
+        private void btnNewBusinessType_Click(object sender, EventArgs e)
         {
             SalesAndServiceSoftware.Master.Entry.BusinessType dialog = new SalesAndServiceSoftware.Master.Entry.BusinessType("AddNew");
             if (OrientForm.ShowDialogForm(dialog) == DialogResult.Yes)
@@ -195,7 +195,7 @@ namespace SalesAndServiceSoftware.Transaction.Entry
             }
         }
 
-        private void btnCustomerName_Click(object sender, EventArgs e)
+        private void btnNewCustomer_Click(object sender, EventArgs e)
         {
             Master.Entry.CustomerEntry dialog = new Master.Entry.CustomerEntry("AddNew");
             if (OrientForm.ShowDialogForm(dialog) == DialogResult.Yes)
@@ -381,7 +381,7 @@ namespace SalesAndServiceSoftware.Transaction.Entry
             LoadBusinessName();
         }
 
-        private void cboCustomerName_SelectedIndexChanged(object sender, EventArgs e)
+        private void cboBusinessName_SelectedIndexChanged(object sender, EventArgs e)
         {
             txtTown.Clear();
             txtAddress.Clear();

@@ -350,7 +350,7 @@ namespace SalesAndServiceSoftware.Transaction.Entry
             this.cboBusinessName.Name = "cboBusinessName";
             this.cboBusinessName.Size = new System.Drawing.Size(244, 28);
             this.cboBusinessName.TabIndex = 2;
-            this.cboBusinessName.SelectedIndexChanged += new System.EventHandler(this.cboCustomerName_SelectedIndexChanged);
+            this.cboBusinessName.SelectedIndexChanged += new System.EventHandler(this.cboBusinessName_SelectedIndexChanged);
             this.btnCancel.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
             this.btnCancel.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnCancel.Image = global::SalesAndServiceSoftware.Properties.Resources.Cancel;
@@ -406,7 +406,7 @@ namespace SalesAndServiceSoftware.Transaction.Entry
             this.btnSearchBusinessType.TabIndex = 69;
             this.btnSearchBusinessType.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageBeforeText;
             this.btnSearchBusinessType.UseVisualStyleBackColor = true;
-            this.btnSearchBusinessType.Click += new System.EventHandler(this.btnSearchBusinessName_Click);
+            this.btnSearchBusinessType.Click += new System.EventHandler(this.btnSearchBusinessType_Click);
             this.btnSearchBusinessName.Image = global::SalesAndServiceSoftware.Properties.Resources.Search;
             this.btnSearchBusinessName.Location = new System.Drawing.Point(154, 44);
             this.btnSearchBusinessName.Name = "btnSearchBusinessName";
@@ -414,7 +414,7 @@ namespace SalesAndServiceSoftware.Transaction.Entry
             this.btnSearchBusinessName.TabIndex = 70;
             this.btnSearchBusinessName.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageBeforeText;
             this.btnSearchBusinessName.UseVisualStyleBackColor = true;
-            this.btnSearchBusinessName.Click += new System.EventHandler(this.btnSearchBusinessName_Click_1);
+            this.btnSearchBusinessName.Click += new System.EventHandler(this.btnSearchBusinessName_Click);
             this.AutoScaleDimensions = new System.Drawing.SizeF(7F, 20F);
             this.BackColor = global::SalesAndServiceSoftware.Properties.Settings.Default.BackGroundColor;
             this.CancelButton = this.btnCancel;

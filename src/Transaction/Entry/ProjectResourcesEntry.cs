@@ -389,7 +389,7 @@ namespace SalesAndServiceSoftware.Transaction.Entry
             }
         }
 
-        private void cboCustomerName_SelectedIndexChanged(object sender, EventArgs e)
+        private void cboBusinessName_SelectedIndexChanged(object sender, EventArgs e)
         {
 
             // Name and address are refreshed only when a business type is chosen. With no type
@@ -431,7 +431,7 @@ namespace SalesAndServiceSoftware.Transaction.Entry
             }
         }
 
-        private void btnSearchBusinessName_Click(object sender, EventArgs e)
+        private void btnSearchBusinessType_Click(object sender, EventArgs e)
         {
             SearchBusinessType frm = new SearchBusinessType();
             frm.ShowDialog();
@@ -446,7 +446,7 @@ namespace SalesAndServiceSoftware.Transaction.Entry
             frm.Dispose();
         }
 
-        private void btnSearchBusinessName_Click_1(object sender, EventArgs e)
+        private void btnSearchBusinessName_Click(object sender, EventArgs e)
         {
             SearchBusinessName frm = new SearchBusinessName();
             frm.ShowDialog();

@@ -64,13 +64,13 @@ namespace SalesAndServiceSoftware.Transaction.List
             this.HarddiskSerialKey = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.UserMannual = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.TroubleShooting = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.chkBusinessName = new System.Windows.Forms.CheckBox();
+            this.chkBusinessType = new System.Windows.Forms.CheckBox();
             this.cboBusinessType = new System.Windows.Forms.ComboBox();
             this.btnSearch = new System.Windows.Forms.Button();
             this.btnDelete = new System.Windows.Forms.Button();
             this.btnNew = new System.Windows.Forms.Button();
             this.btnEdit = new System.Windows.Forms.Button();
-            this.chkCustomerName = new System.Windows.Forms.CheckBox();
+            this.chkBusinessName = new System.Windows.Forms.CheckBox();
             this.cboBusinessName = new System.Windows.Forms.ComboBox();
             this.chkProject = new System.Windows.Forms.CheckBox();
             this.cboProject = new System.Windows.Forms.ComboBox();
@@ -370,18 +370,18 @@ namespace SalesAndServiceSoftware.Transaction.List
             this.TroubleShooting.ReadOnly = true;
             this.TroubleShooting.Width = 185;
             // 
-            // chkBusinessName
+            // chkBusinessType
             // 
-            this.chkBusinessName.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.chkBusinessName.AutoSize = true;
-            this.chkBusinessName.BackColor = System.Drawing.Color.Transparent;
-            this.chkBusinessName.Location = new System.Drawing.Point(378, 13);
-            this.chkBusinessName.Name = "chkBusinessName";
-            this.chkBusinessName.Size = new System.Drawing.Size(109, 24);
-            this.chkBusinessName.TabIndex = 99;
-            this.chkBusinessName.Text = "Business Type";
-            this.chkBusinessName.UseVisualStyleBackColor = false;
-            this.chkBusinessName.CheckedChanged += new System.EventHandler(this.chkBusinessName_CheckedChanged);
+            this.chkBusinessType.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.chkBusinessType.AutoSize = true;
+            this.chkBusinessType.BackColor = System.Drawing.Color.Transparent;
+            this.chkBusinessType.Location = new System.Drawing.Point(378, 13);
+            this.chkBusinessType.Name = "chkBusinessType";
+            this.chkBusinessType.Size = new System.Drawing.Size(109, 24);
+            this.chkBusinessType.TabIndex = 99;
+            this.chkBusinessType.Text = "Business Type";
+            this.chkBusinessType.UseVisualStyleBackColor = false;
+            this.chkBusinessType.CheckedChanged += new System.EventHandler(this.chkBusinessType_CheckedChanged);
             // 
             // cboBusinessType
             // 
@@ -443,18 +443,18 @@ namespace SalesAndServiceSoftware.Transaction.List
             this.btnEdit.UseVisualStyleBackColor = true;
             this.btnEdit.Click += new System.EventHandler(this.btnEdit_Click);
             // 
-            // chkCustomerName
+            // chkBusinessName
             // 
-            this.chkCustomerName.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.chkCustomerName.AutoSize = true;
-            this.chkCustomerName.BackColor = System.Drawing.Color.Transparent;
-            this.chkCustomerName.Location = new System.Drawing.Point(378, 47);
-            this.chkCustomerName.Name = "chkCustomerName";
-            this.chkCustomerName.Size = new System.Drawing.Size(114, 24);
-            this.chkCustomerName.TabIndex = 101;
-            this.chkCustomerName.Text = "Business Name";
-            this.chkCustomerName.UseVisualStyleBackColor = false;
-            this.chkCustomerName.CheckedChanged += new System.EventHandler(this.chkCustomerName_CheckedChanged);
+            this.chkBusinessName.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.chkBusinessName.AutoSize = true;
+            this.chkBusinessName.BackColor = System.Drawing.Color.Transparent;
+            this.chkBusinessName.Location = new System.Drawing.Point(378, 47);
+            this.chkBusinessName.Name = "chkBusinessName";
+            this.chkBusinessName.Size = new System.Drawing.Size(114, 24);
+            this.chkBusinessName.TabIndex = 101;
+            this.chkBusinessName.Text = "Business Name";
+            this.chkBusinessName.UseVisualStyleBackColor = false;
+            this.chkBusinessName.CheckedChanged += new System.EventHandler(this.chkBusinessName_CheckedChanged);
             // 
             // cboBusinessName
             // 
@@ -561,7 +561,7 @@ namespace SalesAndServiceSoftware.Transaction.List
             this.btnSearchBusinessType.TabIndex = 105;
             this.btnSearchBusinessType.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageBeforeText;
             this.btnSearchBusinessType.UseVisualStyleBackColor = true;
-            this.btnSearchBusinessType.Click += new System.EventHandler(this.btnSearchBusinessName_Click);
+            this.btnSearchBusinessType.Click += new System.EventHandler(this.btnSearchBusinessType_Click);
             // 
             // btnSearchBusinessName
             // 
@@ -574,7 +574,7 @@ namespace SalesAndServiceSoftware.Transaction.List
             this.btnSearchBusinessName.TabIndex = 106;
             this.btnSearchBusinessName.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageBeforeText;
             this.btnSearchBusinessName.UseVisualStyleBackColor = true;
-            this.btnSearchBusinessName.Click += new System.EventHandler(this.btnSearchBusinessName_Click_1);
+            this.btnSearchBusinessName.Click += new System.EventHandler(this.btnSearchBusinessName_Click);
             // 
             // ProjectResourcesList
             // 
@@ -587,9 +587,9 @@ namespace SalesAndServiceSoftware.Transaction.List
             this.Controls.Add(this.chkProject);
             this.Controls.Add(this.cboProject);
             this.Controls.Add(this.btnSearch);
-            this.Controls.Add(this.chkCustomerName);
-            this.Controls.Add(this.cboBusinessName);
             this.Controls.Add(this.chkBusinessName);
+            this.Controls.Add(this.cboBusinessName);
+            this.Controls.Add(this.chkBusinessType);
             this.Controls.Add(this.cboBusinessType);
             this.Controls.Add(this.btnDelete);
             this.Controls.Add(this.btnNew);
@@ -609,13 +609,13 @@ namespace SalesAndServiceSoftware.Transaction.List
         #endregion
 
         private System.Windows.Forms.DataGridView dgv;
-        private System.Windows.Forms.CheckBox chkBusinessName;
+        private System.Windows.Forms.CheckBox chkBusinessType;
         private System.Windows.Forms.ComboBox cboBusinessType;
         private System.Windows.Forms.Button btnSearch;
         private System.Windows.Forms.Button btnDelete;
         private System.Windows.Forms.Button btnNew;
         private System.Windows.Forms.Button btnEdit;
-        private System.Windows.Forms.CheckBox chkCustomerName;
+        private System.Windows.Forms.CheckBox chkBusinessName;
         private System.Windows.Forms.ComboBox cboBusinessName;
         private System.Windows.Forms.CheckBox chkProject;
         private System.Windows.Forms.ComboBox cboProject;

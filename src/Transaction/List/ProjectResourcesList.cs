@@ -119,16 +119,16 @@ namespace SalesAndServiceSoftware.Transaction.List
             dgv.Rows.Clear();
 
             int businessTypeID = 0;
-            int businessID = 0;
+            int customerID = 0;
             int productID = 0;
 
             // A filter counts only when its box is ticked and an item is selected. Otherwise it
             // stays 0, which the query treats as no filter.
-            if (chkBusinessName.Checked && cboBusinessType.Items.Count > 0 && cboBusinessType.SelectedIndex != -1)
+            if (chkBusinessType.Checked && cboBusinessType.Items.Count > 0 && cboBusinessType.SelectedIndex != -1)
                 businessTypeID = Convert.ToInt32(cboBusinessType.SelectedValue);
 
-            if (chkCustomerName.Checked && cboBusinessName.Items.Count > 0 && cboBusinessName.SelectedIndex != -1)
-                businessID = Convert.ToInt32(cboBusinessName.SelectedValue);
+            if (chkBusinessName.Checked && cboBusinessName.Items.Count > 0 && cboBusinessName.SelectedIndex != -1)
+                customerID = Convert.ToInt32(cboBusinessName.SelectedValue);
 
             if (chkProject.Checked && cboProject.Items.Count > 0 && cboProject.SelectedIndex != -1)
                 productID = Convert.ToInt32(cboProject.SelectedValue);
@@ -136,47 +136,47 @@ namespace SalesAndServiceSoftware.Transaction.List
 
             projectResourcesList = new List<ProjectResourcesModel>();
 
-            // The business filter goes before the business type filter here, which is the reverse
+            // The customer filter goes before the business type filter here, which is the reverse
             // of how they are read above. Results are ordered by BusinessTypeName.
-            projectResourcesList = projectResourcesBusiness.GetProjectResourcesInfo(null, businessID, businessTypeID, productID, "BusinessTypeName");
+            projectResourcesList = projectResourcesBusiness.GetProjectResourcesInfo(null, customerID, businessTypeID, productID, "BusinessTypeName");
 
-            foreach (ProjectResourcesModel sale in projectResourcesList)
+            foreach (ProjectResourcesModel model in projectResourcesList)
             {
                 // Values are added by position, so this order must match the grid's column order
                 // in the designer. ProductName fills the column named ProjectType, and
                 // DatabaseType fills DataBase.
-                dgv.Rows.Add(sale.ProjectResourcesID,
-            sale.BusinessTypeID,
-            sale.BusinessTypeName,
-            sale.CustomerID,
-            sale.BusinessName,
-            sale.CustomerName,
-            sale.CustomerAddress,
-            sale.StaffID,
-            sale.ProjectOwner,
-            sale.StaffID_Service,
-            sale.ServicePerson,
-            sale.ProductID,
-            sale.ProductName,
-            sale.ProjectName,
-            sale.BasicSoftwarePackage,
-            sale.AdditionalFeatures,
-            sale.FunctionExtensions,
-            sale.SpecialFeatures,
-            sale.ForServerConfig,
-            sale.OSVersion,
-            sale.DatabaseType,
-            sale.ForClientConfig,
-            sale.NetworkConfig,
-            sale.BarcodeSetting,
-            sale.PrinterSetting,
-            sale.BackUpRestore,
-            sale.Others,
-            sale.Remarks,
-            sale.Login,
-            sale.HarddiskSerialKey,
-            sale.UserManual,
-            sale.TroubleShooting);
+                dgv.Rows.Add(model.ProjectResourcesID,
+            model.BusinessTypeID,
+            model.BusinessTypeName,
+            model.CustomerID,
+            model.BusinessName,
+            model.CustomerName,
+            model.CustomerAddress,
+            model.StaffID,
+            model.ProjectOwner,
+            model.StaffID_Service,
+            model.ServicePerson,
+            model.ProductID,
+            model.ProductName,
+            model.ProjectName,
+            model.BasicSoftwarePackage,
+            model.AdditionalFeatures,
+            model.FunctionExtensions,
+            model.SpecialFeatures,
+            model.ForServerConfig,
+            model.OSVersion,
+            model.DatabaseType,
+            model.ForClientConfig,
+            model.NetworkConfig,
+            model.BarcodeSetting,
+            model.PrinterSetting,
+            model.BackUpRestore,
+            model.Others,
+            model.Remarks,
+            model.Login,
+            model.HarddiskSerialKey,
+            model.UserManual,
+            model.TroubleShooting);
             }
 
             // Selecting the first row keeps Edit, Delete and Print working right after a search
@@ -215,18 +215,18 @@ namespace SalesAndServiceSoftware.Transaction.List
             }
         }
 
-        private void chkBusinessName_CheckedChanged(object sender, EventArgs e)
+        private void chkBusinessType_CheckedChanged(object sender, EventArgs e)
         {
             // Unticking clears the combo so a stale value cannot be used. Clearing also raises
             // SelectedIndexChanged, which reloads all business names.
-            cboBusinessType.Enabled=btnSearchBusinessType.Enabled = chkBusinessName.Checked;
+            cboBusinessType.Enabled=btnSearchBusinessType.Enabled = chkBusinessType.Checked;
             cboBusinessType.SelectedIndex = -1;
 
         }
 
-        private void chkCustomerName_CheckedChanged(object sender, EventArgs e)
+        private void chkBusinessName_CheckedChanged(object sender, EventArgs e)
         {
-            cboBusinessName.Enabled=btnSearchBusinessName.Enabled = chkCustomerName.Checked;
+            cboBusinessName.Enabled=btnSearchBusinessName.Enabled = chkBusinessName.Checked;
             cboBusinessName.SelectedIndex =-1;
         }
 
@@ -274,21 +274,21 @@ namespace SalesAndServiceSoftware.Transaction.List
             LoadBusinessName(0);
         }
 
-        private void btnSearchBusinessName_Click(object sender, EventArgs e)
+        private void btnSearchBusinessType_Click(object sender, EventArgs e)
         {
-            Browser.SearchBusinessType sbn = new Browser.SearchBusinessType();
-            sbn.ShowDialog();
+            Browser.SearchBusinessType sbt = new Browser.SearchBusinessType();
+            sbt.ShowDialog();
             // A zero ID means the browser was closed without a choice, and the current selection
             // is kept. Setting SelectedValue raises SelectedIndexChanged, which reloads the
             // business names.
-            if(sbn.businessTypeID !=0)
+            if(sbt.businessTypeID !=0)
             {
-                cboBusinessType.SelectedValue = sbn.businessTypeID;
+                cboBusinessType.SelectedValue = sbt.businessTypeID;
             }
-            sbn.Dispose();
+            sbt.Dispose();
         }
 
-        private void btnSearchBusinessName_Click_1(object sender, EventArgs e)
+        private void btnSearchBusinessName_Click(object sender, EventArgs e)
         {
             Browser.SearchBusinessName sbn = new Browser.SearchBusinessName();
             sbn.ShowDialog();

@@ -429,7 +429,7 @@ namespace SalesAndServiceSoftware.Transaction.Report
             this.chkBusinessName.TabIndex = 4;
             this.chkBusinessName.Text = "Business Name";
             this.chkBusinessName.UseVisualStyleBackColor = true;
-            this.chkBusinessName.CheckedChanged += new System.EventHandler(this.chkCustomer_CheckedChanged);
+            this.chkBusinessName.CheckedChanged += new System.EventHandler(this.chkBusinessName_CheckedChanged);
             // 
             // cboStaff
             // 

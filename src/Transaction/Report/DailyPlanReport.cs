@@ -291,7 +291,7 @@ namespace SalesAndServiceSoftware.Transaction.Report
         /// <summary>
         /// The popup search button is enabled and disabled together with the business-name combo.
         /// </summary>
-        private void chkCustomer_CheckedChanged(object sender, EventArgs e)
+        private void chkBusinessName_CheckedChanged(object sender, EventArgs e)
         {
             cboBusinessName.Enabled = btnSearchBusinessName.Enabled = chkBusinessName.Checked;
             cboBusinessName.SelectedIndex = -1;
