@@ -32,9 +32,7 @@ namespace SalesAndServiceSoftware.Browser
         /// </summary>
         public void LoadBusinessType()
         {
-            List<BusinessTypeModel> businessTypeList = new List<BusinessTypeModel>();
-            SalesAndServiceSoftwareBusiness.Business.Master.BusinessTypeBusiness businessTypeBusiness = new SalesAndServiceSoftwareBusiness.Business.Master.BusinessTypeBusiness();
-            businessTypeList = businessTypeBusiness.GetBusinessTypeInfo(new string[] { "BusinessTypeID", "BusinessTypeName" }, string.Empty, "BusinessTypeName");
+            List<BusinessTypeModel> businessTypeList = new BusinessTypeBusiness().GetBusinessTypeInfo(new string[] { "BusinessTypeID", "BusinessTypeName" }, string.Empty, "BusinessTypeName");
             cboBusinessType.DisplayMember = "BusinessTypeName";
             cboBusinessType.ValueMember = "BusinessTypeID";
             cboBusinessType.DataSource = businessTypeList;
@@ -45,22 +43,18 @@ namespace SalesAndServiceSoftware.Browser
 
         public void LoadCustomerType()
         {
-            List<CustomerTypeModel> CustomerTypeList = new List<CustomerTypeModel>();
-            SalesAndServiceSoftwareBusiness.Business.Master.CustomerTypeBusiness CustomerTypeBusiness = new SalesAndServiceSoftwareBusiness.Business.Master.CustomerTypeBusiness();
-            CustomerTypeList = CustomerTypeBusiness.GetCustomerTypeInfo(new string[] { "CustomerTypeID", "CustomerTypeName" }, string.Empty, "CustomerTypeName");
+            List<CustomerTypeModel> customerTypeList = new CustomerTypeBusiness().GetCustomerTypeInfo(new string[] { "CustomerTypeID", "CustomerTypeName" }, string.Empty, "CustomerTypeName");
 
             cboCustomerType.DisplayMember = "CustomerTypeName";
             cboCustomerType.ValueMember = "CustomerTypeID";
-            cboCustomerType.DataSource = CustomerTypeList;
+            cboCustomerType.DataSource = customerTypeList;
             cboCustomerType.SelectedIndex = -1;
 
         }
 
         public void LoadTown()
         {
-            List<TownModel> townList = new List<TownModel>();
-            SalesAndServiceSoftwareBusiness.Business.Master.TownBusiness townBusiness = new SalesAndServiceSoftwareBusiness.Business.Master.TownBusiness();
-            townList = townBusiness.GetTownInfo(new string[] { "TownID", "TownName" }, string.Empty, "TownName");
+            List<TownModel> townList = new TownBusiness().GetTownInfo(new string[] { "TownID", "TownName" }, string.Empty, "TownName");
             cboTown.DisplayMember = "TownName";
             cboTown.ValueMember = "TownID";
             cboTown.DataSource = townList;

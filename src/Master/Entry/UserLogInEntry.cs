@@ -35,12 +35,12 @@ namespace SalesAndServiceSoftware.Master.Entry
 
             notice = string.Empty;
 
-            if (!(!string.IsNullOrEmpty(txtUserName.Text.Trim())))
+            if (string.IsNullOrEmpty(txtUserName.Text.Trim()))
             {
                 notice += "Fill User Name\n";
                 isDataValid = false;
             }
-            if (!(!string.IsNullOrEmpty(txtUserPassword.Text.Trim())))
+            if (string.IsNullOrEmpty(txtUserPassword.Text.Trim()))
             {
                 notice += "Fill Password.\n";
                 isDataValid = false;

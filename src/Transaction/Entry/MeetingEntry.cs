@@ -55,9 +55,7 @@ namespace SalesAndServiceSoftware.Transaction.Entry
         }
         private void LoadMeetingDepartment()
         {
-            List<DepartmentModel> lst = new List<DepartmentModel>();
-            DepartmentBusiness business = new DepartmentBusiness();
-            lst = business.GetDepartmentInfo(new string[] { "DepartmentID", "DepartmentName" }, string.Empty, "DepartmentName");
+            List<DepartmentModel> lst = departmentBusiness.GetDepartmentInfo(new string[] { "DepartmentID", "DepartmentName" }, string.Empty, "DepartmentName");
             cboMeetingDepartment.DisplayMember = "DepartmentName";
             cboMeetingDepartment.ValueMember = "DepartmentID";
             cboMeetingDepartment.DataSource = lst;
@@ -67,9 +65,7 @@ namespace SalesAndServiceSoftware.Transaction.Entry
         }
         private void LoadAttendanceDepartment()
         {
-            List<DepartmentModel> lst = new List<DepartmentModel>();
-            DepartmentBusiness business = new DepartmentBusiness();
-            lst = business.GetDepartmentInfo(new string[] { "DepartmentID", "DepartmentName" }, string.Empty, "DepartmentName");
+            List<DepartmentModel> lst = departmentBusiness.GetDepartmentInfo(new string[] { "DepartmentID", "DepartmentName" }, string.Empty, "DepartmentName");
             cboAttendanceDepartment.DisplayMember = "DepartmentName";
             cboAttendanceDepartment.ValueMember = "DepartmentID";
             cboAttendanceDepartment.DataSource = lst;
@@ -180,9 +176,7 @@ namespace SalesAndServiceSoftware.Transaction.Entry
         private void FillAllStaffToGrid()
         {
             dgv.Rows.Clear();
-            List<StaffModel> lst = new List<StaffModel>();
-            StaffBusiness staffBusiness = new StaffBusiness();
-            lst = staffBusiness.GetStaffInfo(new string[] { "StaffID", "StaffName" }, string.Empty, "StaffName");
+            List<StaffModel> lst = new StaffBusiness().GetStaffInfo(new string[] { "StaffID", "StaffName" }, string.Empty, "StaffName");
             foreach (StaffModel item in lst)
             {
                 // In a new meeting every listed staff member starts ticked as attending.
@@ -192,18 +186,15 @@ namespace SalesAndServiceSoftware.Transaction.Entry
         private void FillAllStaffToGridForEdit()
         {
             dgv.Rows.Clear();
-            List<StaffModel> lst = new List<StaffModel>();
-            StaffBusiness staffBusiness = new StaffBusiness();
-            lst = staffBusiness.GetStaffInfo(new string[] { "StaffID", "StaffName" }, string.Empty, "StaffName");
+            List<StaffModel> lst = new StaffBusiness().GetStaffInfo(new string[] { "StaffID", "StaffName" }, string.Empty, "StaffName");
             foreach (StaffModel item in lst)
             {
-                bool attend = false;
                 if (!string.IsNullOrEmpty(txtMeetingNo.Text.Trim()))
                 {
                     string meetingNo = txtMeetingNo.Text.Trim();
                     // The business layer is called once for each staff row to get that person's
                     // attendance for this meeting number.
-                    attend = meetingBusiness.IsStaffAttendMeeting(item.StaffID, meetingNo);
+                    bool attend = meetingBusiness.IsStaffAttendMeeting(item.StaffID, meetingNo);
                     dgv.Rows.Add(item.StaffID, item.StaffName,attend);
                 }
             }
@@ -230,9 +221,7 @@ namespace SalesAndServiceSoftware.Transaction.Entry
             if (cboAttendanceDepartment.SelectedIndex != -1)
             {
                 int _departmentID = Convert.ToInt32(cboAttendanceDepartment.SelectedValue);
-                List<StaffModel> staffList = new List<StaffModel>();
-                StaffBusiness staffBusiness = new StaffBusiness();
-                staffList = staffBusiness.GetStaffInfoByDepartmentID(new string[] { "StaffID", "StaffName" }, _departmentID);
+                List<StaffModel> staffList = new StaffBusiness().GetStaffInfoByDepartmentID(new string[] { "StaffID", "StaffName" }, _departmentID);
 
                 foreach (StaffModel item in staffList)
                 {
@@ -246,17 +235,14 @@ namespace SalesAndServiceSoftware.Transaction.Entry
             if (cboAttendanceDepartment.SelectedIndex != -1)
             {
                 int _departmentID = Convert.ToInt32(cboAttendanceDepartment.SelectedValue);
-                List<StaffModel> staffList = new List<StaffModel>();
-                StaffBusiness staffBusiness = new StaffBusiness();
-                staffList = staffBusiness.GetStaffInfoByDepartmentID(new string[] { "StaffID", "StaffName" }, _departmentID);
+                List<StaffModel> staffList = new StaffBusiness().GetStaffInfoByDepartmentID(new string[] { "StaffID", "StaffName" }, _departmentID);
 
                 foreach (StaffModel item in staffList)
                 {
                     if (!string.IsNullOrEmpty(txtMeetingNo.Text.Trim()))
                     {
                         string meetingNo = txtMeetingNo.Text.Trim();
-                        bool attend = false;
-                         attend = meetingBusiness.IsStaffAttendMeeting(item.StaffID, meetingNo);
+                        bool attend = meetingBusiness.IsStaffAttendMeeting(item.StaffID, meetingNo);
                         dgv.Rows.Add(item.StaffID, item.StaffName, attend);
                     }
                 }
@@ -272,10 +258,8 @@ namespace SalesAndServiceSoftware.Transaction.Entry
         private void LoadMeetingNo()
         {
             txtMeetingNo.Clear();
-            string meetingNo = string.Empty;
             int deptID = 0; string deptPrefix = string.Empty;
             string finalNo = string.Empty;
-            DepartmentModel model = new DepartmentModel();
 
             if (cboMeetingDepartment.SelectedIndex != -1)
             {
@@ -285,12 +269,10 @@ namespace SalesAndServiceSoftware.Transaction.Entry
                 // so a department with no meetings yet starts at 1.
                 meetingAutoNo = meetingBusiness.SelectMeetingAutoNo(deptID) + 1;
 
-                model = new DepartmentModel();
-                model = departmentBusiness.GetDepartmentPrefixByIdentity(null, deptID);
+                DepartmentModel model = departmentBusiness.GetDepartmentPrefixByIdentity(null, deptID);
                 deptPrefix = model.DepartmentPrefix;
 
-                string check = deptPrefix.ToString();
-                int len = check.Length;
+                int len = deptPrefix.Length;
                 // The zero count depends only on the prefix length, not on the number. For
                 // example, prefix "HR" (2 characters) gives "00", so auto number 5 becomes "HR005"
                 // and 12 becomes "HR0012". A prefix of 4 or more characters gets no zeros.
@@ -365,8 +347,7 @@ namespace SalesAndServiceSoftware.Transaction.Entry
 
                 if (status == "AddNew")
                 {
-                    OJMSBusiness.Model.ExceptionLogModel model = new OJMSBusiness.Model.ExceptionLogModel();
-                    model = this.meetingBusiness.AddNew(meetingModel, detailsList);
+                    OJMSBusiness.Model.ExceptionLogModel model = this.meetingBusiness.AddNew(meetingModel, detailsList);
                     if (model.IsDataOperationSucceed == true)
                     {
                         this.hadUserSavedData = true;
@@ -385,8 +366,7 @@ namespace SalesAndServiceSoftware.Transaction.Entry
                 #region Edit
                 else if (status == "Edit")
                 {
-                    OJMSBusiness.Model.ExceptionLogModel model = new OJMSBusiness.Model.ExceptionLogModel();
-                    model = this.meetingBusiness.Edit(meetingModel, detailsList, oldMeetingModel, oldDetailsList);
+                    OJMSBusiness.Model.ExceptionLogModel model = this.meetingBusiness.Edit(meetingModel, detailsList, oldMeetingModel, oldDetailsList);
                     if (model.IsDataOperationSucceed == true)
                     {
                         this.hadUserSavedData = true;

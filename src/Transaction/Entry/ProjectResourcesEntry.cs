@@ -35,8 +35,7 @@ namespace SalesAndServiceSoftware.Transaction.Entry
 
         public void LoadBusinessType()
         {
-            List<BusinessTypeModel> lst = new List<BusinessTypeModel>();
-            lst = new BusinessTypeBusiness().GetBusinessTypeInfo(null, string.Empty, "BusinessTypeName");
+            List<BusinessTypeModel> lst = new BusinessTypeBusiness().GetBusinessTypeInfo(null, string.Empty, "BusinessTypeName");
             this.cboBusinessType.DisplayMember = "BusinessTypeName";
             this.cboBusinessType.ValueMember = "BusinessTypeID";
             this.cboBusinessType.DataSource = lst;
@@ -47,7 +46,7 @@ namespace SalesAndServiceSoftware.Transaction.Entry
 
         public void LoadBusinessName(int businessTypeID)
         {
-            List<CustomerModel> lst = new List<CustomerModel>();
+            List<CustomerModel> lst;
             if (businessTypeID != 0)
                 lst = new CustomerBusiness().GetCustomerInfo(null, businessTypeID, 0, 0, string.Empty, false, false, "BusinessName");
             else
@@ -60,8 +59,7 @@ namespace SalesAndServiceSoftware.Transaction.Entry
 
         public void LoadProjectOwner()
         {
-            List<StaffModel> lst = new List<StaffModel>();
-            lst = new StaffBusiness().GetStaffInfo(null, string.Empty, "StaffName");
+            List<StaffModel> lst = new StaffBusiness().GetStaffInfo(null, string.Empty, "StaffName");
             this.cboProjectOwner.DisplayMember = "StaffName";
             this.cboProjectOwner.ValueMember = "StaffID";
             this.cboProjectOwner.DataSource = lst;
@@ -70,8 +68,7 @@ namespace SalesAndServiceSoftware.Transaction.Entry
 
         public void LoadServicePerson()
         {
-            List<StaffModel> lst = new List<StaffModel>();
-            lst = new StaffBusiness().GetStaffInfo(null, string.Empty, "StaffName");
+            List<StaffModel> lst = new StaffBusiness().GetStaffInfo(null, string.Empty, "StaffName");
             this.cboServicePerson.DisplayMember = "StaffName";
             this.cboServicePerson.ValueMember = "StaffID";
             this.cboServicePerson.DataSource = lst;
@@ -80,8 +77,7 @@ namespace SalesAndServiceSoftware.Transaction.Entry
 
         public void LoadProduct()
         {
-            List<ProductModel> lst = new List<ProductModel>();
-            lst = new ProductBusiness().GetProductInfo(null, string.Empty, "ProductName");
+            List<ProductModel> lst = new ProductBusiness().GetProductInfo(null, string.Empty, "ProductName");
             this.cboProject.DisplayMember = "ProductName";
             this.cboProject.ValueMember = "ProductID";
             this.cboProject.DataSource = lst;
@@ -311,12 +307,7 @@ namespace SalesAndServiceSoftware.Transaction.Entry
             // form stays open with its values.
             if (!this.UserDataValid())
             {
-                string successMessage = notice;
-                string successCaption = "Notice";
-
-                MessageBoxButtons yesnobuttons1 = MessageBoxButtons.OK;
-                MessageBoxIcon yesnoicon1 = MessageBoxIcon.Information;
-                MessageBox.Show(successMessage, successCaption, yesnobuttons1, yesnoicon1);
+                MessageBox.Show(notice, "Notice", MessageBoxButtons.OK, MessageBoxIcon.Information);
             }
             else
             {
@@ -339,12 +330,7 @@ namespace SalesAndServiceSoftware.Transaction.Entry
                     }
                     else
                     {
-                        string successMessage = "ထည့္သြင္းျပီးသားစာရင္းျဖစ္ပါသည္။";
-                        string successCaption = "Notice";
-
-                        MessageBoxButtons yesnobuttons1 = MessageBoxButtons.OK;
-                        MessageBoxIcon yesnoicon1 = MessageBoxIcon.Information;
-                        MessageBox.Show(successMessage, successCaption, yesnobuttons1, yesnoicon1);
+                        MessageBox.Show("ထည့္သြင္းျပီးသားစာရင္းျဖစ္ပါသည္။", "Notice", MessageBoxButtons.OK, MessageBoxIcon.Information);
                     }
                 }
                 else if (status == "Edit")
@@ -361,12 +347,7 @@ namespace SalesAndServiceSoftware.Transaction.Entry
                     }
                     else
                     {
-                        string successMessage = "ထည့္သြင္းျပီးသားစာရင္းျဖစ္ပါသည္။";
-                        string successCaption = "Notice";
-
-                        MessageBoxButtons yesnobuttons1 = MessageBoxButtons.OK;
-                        MessageBoxIcon yesnoicon1 = MessageBoxIcon.Information;
-                        MessageBox.Show(successMessage, successCaption, yesnobuttons1, yesnoicon1);
+                        MessageBox.Show("ထည့္သြင္းျပီးသားစာရင္းျဖစ္ပါသည္။", "Notice", MessageBoxButtons.OK, MessageBoxIcon.Information);
                     }
                 }
             }
@@ -402,10 +383,9 @@ namespace SalesAndServiceSoftware.Transaction.Entry
                 // checks skip the lookup then, leaving the two boxes cleared.
                 if ((this.cboBusinessName.SelectedIndex > -1) && (this.cboBusinessName.Text != ""))
                 {
-                    CustomerModel customerModel;
                     // Only the address and name columns are requested, which are the only two
                     // values read from the result.
-                    customerModel = new CustomerBusiness().GetCustomerInfoByIdentity(new[] { "CustomerAddress", "CustomerName" }, Convert.ToInt32(this.cboBusinessName.SelectedValue));;
+                    CustomerModel customerModel = new CustomerBusiness().GetCustomerInfoByIdentity(new[] { "CustomerAddress", "CustomerName" }, Convert.ToInt32(this.cboBusinessName.SelectedValue));
                     this.txtCustomerName.Text = customerModel.CustomerName;
                     this.txtAddress.Text = customerModel.CustomerAddress;
                 }

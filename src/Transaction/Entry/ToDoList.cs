@@ -123,9 +123,7 @@ namespace SalesAndServiceSoftware.Transaction.Entry
             dgv.Rows.Clear();
 
             DateTime latestDate = dailyPlanBusiness.GetLatestDate(date, staffID);
-            List<DailyPlanDetailsModel> detailsList = new List<DailyPlanDetailsModel>();
-
-            detailsList = dailyPlanBusiness.GetDetailsInfoForProgress(latestDate, staffID);
+            List<DailyPlanDetailsModel> detailsList = dailyPlanBusiness.GetDetailsInfoForProgress(latestDate, staffID);
 
             if (detailsList.Count > 0)
             {
@@ -270,8 +268,7 @@ namespace SalesAndServiceSoftware.Transaction.Entry
             
             if (this.status == "AddNew")
             {
-                OJMSBusiness.Model.ExceptionLogModel result = new OJMSBusiness.Model.ExceptionLogModel();
-                result = toDoListBusiness.AddNew(toDoListModel, detailsList);
+                OJMSBusiness.Model.ExceptionLogModel result = toDoListBusiness.AddNew(toDoListModel, detailsList);
 
                 if (result.IsDataOperationSucceed == true)
                 {
@@ -289,8 +286,7 @@ namespace SalesAndServiceSoftware.Transaction.Entry
             }
             else if (this.status == "Edit")
             {
-                OJMSBusiness.Model.ExceptionLogModel result = new OJMSBusiness.Model.ExceptionLogModel();
-                result = toDoListBusiness.Edit(toDoListModel, detailsList);
+                OJMSBusiness.Model.ExceptionLogModel result = toDoListBusiness.Edit(toDoListModel, detailsList);
 
                 if (result.IsDataOperationSucceed == true)
                 {
@@ -310,9 +306,8 @@ namespace SalesAndServiceSoftware.Transaction.Entry
 
         private void dgv_EditingControlShowing(object sender, DataGridViewEditingControlShowingEventArgs e)
         {
-            // Column 1 is the Priority combo column. Its editing control is a ComboBox, so the
-            // cast only applies here.
-            if (dgv.CurrentCell.ColumnIndex == 1)
+            // The Priority column's editing control is a ComboBox, so the cast only applies here.
+            if (dgv.CurrentCell.ColumnIndex == Priority.Index)
             {
                 comb = e.Control as ComboBox;
                 comb.SelectedIndexChanged -= new EventHandler(comb_SelectedIndexChanged);
@@ -391,8 +386,7 @@ namespace SalesAndServiceSoftware.Transaction.Entry
         {
             this.FillDailyPlanModel();
 
-            DailyPlanBusiness bu = new DailyPlanBusiness();
-            bu.AddNewDailyPlanDetails(dailyPlanList);
+            dailyPlanBusiness.AddNewDailyPlanDetails(dailyPlanList);
 
             // Only the first selected row leaves the grid, even when several rows were sent to the
             // daily plan.

@@ -25,8 +25,7 @@ namespace SalesAndServiceSoftware.Transaction.List
         #region Function
         public void LoadBusinessType()
         {
-            List<BusinessTypeModel> businessTypeList = new List<BusinessTypeModel>();
-            businessTypeList = new BusinessTypeBusiness().GetBusinessTypeInfo(null, string.Empty, "BusinessTypeName");
+            List<BusinessTypeModel> businessTypeList = new BusinessTypeBusiness().GetBusinessTypeInfo(null, string.Empty, "BusinessTypeName");
             cboBusinessType.DisplayMember = "BusinessTypeName";
             cboBusinessType.ValueMember = "BusinessTypeID";
             cboBusinessType.DataSource = businessTypeList;
@@ -37,7 +36,7 @@ namespace SalesAndServiceSoftware.Transaction.List
 
         public void LoadBusinessName(int businessTypeID)
         {
-            List<CustomerModel> customerList = new List<CustomerModel>();
+            List<CustomerModel> customerList;
 
             if (businessTypeID != 0)
                 customerList = new CustomerBusiness().GetCustomerInfo(null, businessTypeID, 0, 0, string.Empty, false, false, "BusinessName");
@@ -52,8 +51,7 @@ namespace SalesAndServiceSoftware.Transaction.List
 
         public void LoadProduct()
         {
-            List<ProductModel> productList = new List<ProductModel>();
-            productList = new ProductBusiness().GetProductInfo(null, string.Empty, "ProductName");
+            List<ProductModel> productList = new ProductBusiness().GetProductInfo(null, string.Empty, "ProductName");
             cboProject.DisplayMember = "ProductName";
             cboProject.ValueMember = "ProductID";
             cboProject.DataSource = productList;
@@ -133,8 +131,6 @@ namespace SalesAndServiceSoftware.Transaction.List
             if (chkProject.Checked && cboProject.Items.Count > 0 && cboProject.SelectedIndex != -1)
                 productID = Convert.ToInt32(cboProject.SelectedValue);
 
-
-            projectResourcesList = new List<ProjectResourcesModel>();
 
             // The customer filter goes before the business type filter here, which is the reverse
             // of how they are read above. Results are ordered by BusinessTypeName.

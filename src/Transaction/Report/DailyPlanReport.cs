@@ -26,7 +26,6 @@ namespace SalesAndServiceSoftware.Transaction.Report
         /// previous list is not kept.
         /// </summary>
         List<DailyPlanReportModel> dailyPlanReportList = new List<DailyPlanReportModel>();
-        DailyPlanReportModel dailyPlanReportModel = new DailyPlanReportModel();
 
         /// <summary>
         /// Lookup lists are bound in the constructor, before the Load handler sets dates and
@@ -61,8 +60,7 @@ namespace SalesAndServiceSoftware.Transaction.Report
             // is bound.
             if(cboCustomerType.SelectedIndex != -1)
             {
-                List<CustomerModel> customerList = new List<CustomerModel>();
-                customerList = new CustomerBusiness().GetCustomerInfo(null, 0, Convert.ToInt32(cboCustomerType.SelectedValue), 0, string.Empty, false, false, "BusinessName");
+                List<CustomerModel> customerList = new CustomerBusiness().GetCustomerInfo(null, 0, Convert.ToInt32(cboCustomerType.SelectedValue), 0, string.Empty, false, false, "BusinessName");
                 cboBusinessName.ValueMember = "CustomerID";
                 cboBusinessName.DisplayMember = "BusinessName";
                 cboBusinessName.DataSource = customerList;
@@ -76,8 +74,7 @@ namespace SalesAndServiceSoftware.Transaction.Report
         /// </summary>
         private void LoadCustomerByCustomerTypeID(int customerTypeID)
         {
-            List<CustomerModel> customerList = new List<CustomerModel>();
-            customerList = new CustomerBusiness().GetCustomerInfo(null, 0, 0, 0, string.Empty, false, false, "BusinessName");
+            List<CustomerModel> customerList = new CustomerBusiness().GetCustomerInfo(null, 0, 0, 0, string.Empty, false, false, "BusinessName");
             cboBusinessName.ValueMember = "CustomerID";
             cboBusinessName.DisplayMember = "BusinessName";
             cboBusinessName.DataSource = customerList;
@@ -90,8 +87,7 @@ namespace SalesAndServiceSoftware.Transaction.Report
         /// </summary>
         private void LoadCustomerType()
         {
-            List<CustomerTypeModel> customerTypeList = new List<CustomerTypeModel>();
-            customerTypeList = new CustomerTypeBusiness().GetCustomerTypeInfo(null, string.Empty, "CustomerTypeName");
+            List<CustomerTypeModel> customerTypeList = new CustomerTypeBusiness().GetCustomerTypeInfo(null, string.Empty, "CustomerTypeName");
             cboCustomerType.ValueMember = "CustomerTypeID";
             cboCustomerType.DisplayMember = "CustomerTypeName";
             cboCustomerType.DataSource = customerTypeList;
@@ -105,8 +101,7 @@ namespace SalesAndServiceSoftware.Transaction.Report
         /// </summary>
         private void LoadStaff()
         {
-            List<StaffModel> staffList = new List<StaffModel>();
-            staffList = new StaffBusiness().GetStaffInfo_All(null, string.Empty, "StaffName");
+            List<StaffModel> staffList = new StaffBusiness().GetStaffInfo_All(null, string.Empty, "StaffName");
             cboStaff.ValueMember = "StaffID";
             cboStaff.DisplayMember = "StaffName";
             cboStaff.DataSource = staffList;
@@ -115,8 +110,7 @@ namespace SalesAndServiceSoftware.Transaction.Report
 
         private void LoadProject()
         {
-            List<ProductModel> projectList = new List<ProductModel>();
-            projectList = new ProductBusiness().GetProductInfo(null, string.Empty, "ProductName");
+            List<ProductModel> projectList = new ProductBusiness().GetProductInfo(null, string.Empty, "ProductName");
             cboProject.ValueMember = "ProductID";
             cboProject.DisplayMember = "ProductName";
             cboProject.DataSource = projectList;
@@ -125,8 +119,7 @@ namespace SalesAndServiceSoftware.Transaction.Report
 
         private void LoadDepartment()
         {
-            List<DepartmentModel> depList = new List<DepartmentModel>();
-            depList = new DepartmentBusiness().GetDepartmentInfo(null, string.Empty, "DepartmentName");
+            List<DepartmentModel> depList = new DepartmentBusiness().GetDepartmentInfo(null, string.Empty, "DepartmentName");
             cboDepartment.ValueMember = "DepartmentID";
             cboDepartment.DisplayMember = "DepartmentName";
             cboDepartment.DataSource = depList;
@@ -135,8 +128,7 @@ namespace SalesAndServiceSoftware.Transaction.Report
 
         private void LoadPosition()
         {
-            List<PositionModel> PosList = new List<PositionModel>();
-            PosList = new PositionBusiness().GetPositionInfo(null, string.Empty, "PositionName");
+            List<PositionModel> PosList = new PositionBusiness().GetPositionInfo(null, string.Empty, "PositionName");
             cboPosition.ValueMember = "PositionID";
             cboPosition.DisplayMember = "PositionName";
             cboPosition.DataSource = PosList;
@@ -148,8 +140,7 @@ namespace SalesAndServiceSoftware.Transaction.Report
         /// </summary>
         private void LoadServiceType()
         {
-            List<JobModel> serviceTypeList = new List<JobModel>();
-            serviceTypeList = new JobBusiness().GetJobInfo(null, string.Empty, 0, "JobName");
+            List<JobModel> serviceTypeList = new JobBusiness().GetJobInfo(null, string.Empty, 0, "JobName");
             cboServiceType.ValueMember = "JobID";
             cboServiceType.DisplayMember = "JobName";
             cboServiceType.DataSource = serviceTypeList;
@@ -216,7 +207,7 @@ namespace SalesAndServiceSoftware.Transaction.Report
             // check chkStatus; it applies whenever an item is selected. Toggling chkStatus clears
             // the selection.
             int status = -1;
-            if (cboStatus.Items.Count > 0 && cboStatus.SelectedIndex != -1) status = Convert.ToInt32(cboStatus.SelectedIndex);
+            if (cboStatus.Items.Count > 0 && cboStatus.SelectedIndex != -1) status = cboStatus.SelectedIndex;
 
             int positionID = 0;
             if (chkPosition.Checked && cboPosition.Items.Count > 0 && cboPosition.SelectedIndex != -1) positionID = Convert.ToInt32(cboPosition.SelectedValue);
@@ -248,7 +239,6 @@ namespace SalesAndServiceSoftware.Transaction.Report
             expandGrouping.Add("chkGroupByJobType", chkGroupByJobType.Checked);
 
             //Data Layers Source
-            dailyPlanReportList = new List<DailyPlanReportModel>();
             // The same filter set feeds every report button. Only the generator that follows
             // differs, so a new filter has to be added to all six handlers.
             dailyPlanReportList = dailyPlanReportBusiness.GetDailyPlanReportInfoByIdentity(staffID, businessNameID, customerTypeID, status, projectID, serviceTypeID, positionID, departmentID, jobRemark, dtpFromDate.Value, dtpToDate.Value, expandGrouping);
@@ -366,7 +356,7 @@ namespace SalesAndServiceSoftware.Transaction.Report
             if (chkServiceType.Checked && cboServiceType.Items.Count > 0 && cboServiceType.SelectedIndex != -1) serviceTypeID = Convert.ToInt32(cboServiceType.SelectedValue);
 
             int status = -1;
-            if (cboStatus.Items.Count > 0 && cboStatus.SelectedIndex != -1) status = Convert.ToInt32(cboStatus.SelectedIndex);
+            if (cboStatus.Items.Count > 0 && cboStatus.SelectedIndex != -1) status = cboStatus.SelectedIndex;
 
             int positionID = 0;
             if (chkPosition.Checked && cboPosition.Items.Count > 0 && cboPosition.SelectedIndex != -1) positionID = Convert.ToInt32(cboPosition.SelectedValue);
@@ -391,7 +381,6 @@ namespace SalesAndServiceSoftware.Transaction.Report
             expandGrouping.Add("chkGroupByJobType", chkGroupByJobType.Checked);
 
             //Data Layers Source
-            dailyPlanReportList = new List<DailyPlanReportModel>();
             dailyPlanReportList = dailyPlanReportBusiness.GetDailyPlanReportInfoByIdentity(staffID, businessNameID, customerTypeID, status, projectID, serviceTypeID, positionID, departmentID, jobRemark, dtpFromDate.Value, dtpToDate.Value, expandGrouping);
 
             //Generate Report
@@ -454,7 +443,7 @@ namespace SalesAndServiceSoftware.Transaction.Report
             if (chkServiceType.Checked && cboServiceType.Items.Count > 0 && cboServiceType.SelectedIndex != -1) serviceTypeID = Convert.ToInt32(cboServiceType.SelectedValue);
 
             int status = -1;
-            if (cboStatus.Items.Count > 0 && cboStatus.SelectedIndex != -1) status = Convert.ToInt32(cboStatus.SelectedIndex);
+            if (cboStatus.Items.Count > 0 && cboStatus.SelectedIndex != -1) status = cboStatus.SelectedIndex;
 
             int positionID = 0;
             if (chkPosition.Checked && cboPosition.Items.Count > 0 && cboPosition.SelectedIndex != -1) positionID = Convert.ToInt32(cboPosition.SelectedValue);
@@ -481,7 +470,6 @@ namespace SalesAndServiceSoftware.Transaction.Report
             expandGrouping.Add("chkGroupByJobType", chkGroupByJobType.Checked);
 
             //Data Layers Source
-            dailyPlanReportList = new List<DailyPlanReportModel>();
             dailyPlanReportList = dailyPlanReportBusiness.GetDailyPlanReportInfoByIdentity(staffID, businessNameID, customerTypeID, status, projectID, serviceTypeID, positionID, departmentID, jobRemark, dtpFromDate.Value, dtpToDate.Value, expandGrouping);
 
             //Generate Report
@@ -520,7 +508,7 @@ namespace SalesAndServiceSoftware.Transaction.Report
             if (chkServiceType.Checked && cboServiceType.Items.Count > 0 && cboServiceType.SelectedIndex != -1) serviceTypeID = Convert.ToInt32(cboServiceType.SelectedValue);
 
             int status = -1;
-            if (cboStatus.Items.Count > 0 && cboStatus.SelectedIndex != -1) status = Convert.ToInt32(cboStatus.SelectedIndex);
+            if (cboStatus.Items.Count > 0 && cboStatus.SelectedIndex != -1) status = cboStatus.SelectedIndex;
 
             int positionID = 0;
             if (chkPosition.Checked && cboPosition.Items.Count > 0 && cboPosition.SelectedIndex != -1) positionID = Convert.ToInt32(cboPosition.SelectedValue);
@@ -546,7 +534,6 @@ namespace SalesAndServiceSoftware.Transaction.Report
             expandGrouping.Add("chkGroupByJobType", chkGroupByJobType.Checked);
 
             //Data Layers Source
-            dailyPlanReportList = new List<DailyPlanReportModel>();
             dailyPlanReportList = dailyPlanReportBusiness.GetDailyPlanReportInfoByIdentity(staffID, businessNameID, customerTypeID, status, projectID, serviceTypeID, positionID, departmentID, jobRemark, dtpFromDate.Value, dtpToDate.Value, expandGrouping);
 
             //Generate Report
@@ -607,7 +594,7 @@ namespace SalesAndServiceSoftware.Transaction.Report
             if (chkServiceType.Checked && cboServiceType.Items.Count > 0 && cboServiceType.SelectedIndex != -1) serviceTypeID = Convert.ToInt32(cboServiceType.SelectedValue);
 
             int status = -1;
-            if (cboStatus.Items.Count > 0 && cboStatus.SelectedIndex != -1) status = Convert.ToInt32(cboStatus.SelectedIndex);
+            if (cboStatus.Items.Count > 0 && cboStatus.SelectedIndex != -1) status = cboStatus.SelectedIndex;
 
             int positionID = 0;
             if (chkPosition.Checked && cboPosition.Items.Count > 0 && cboPosition.SelectedIndex != -1) positionID = Convert.ToInt32(cboPosition.SelectedValue);
@@ -633,7 +620,6 @@ namespace SalesAndServiceSoftware.Transaction.Report
             expandGrouping.Add("chkGroupByJobType", chkGroupByJobType.Checked);
 
             //Data Layers Source
-            dailyPlanReportList = new List<DailyPlanReportModel>();
             dailyPlanReportList = dailyPlanReportBusiness.GetDailyPlanReportInfoByIdentity(staffID, businessNameID, customerTypeID, status, projectID, serviceTypeID, positionID, departmentID, jobRemark, dtpFromDate.Value, dtpToDate.Value, expandGrouping);
 
             //Generate Report
@@ -675,7 +661,7 @@ namespace SalesAndServiceSoftware.Transaction.Report
             if (chkServiceType.Checked && cboServiceType.Items.Count > 0 && cboServiceType.SelectedIndex != -1) serviceTypeID = Convert.ToInt32(cboServiceType.SelectedValue);
 
             int status = -1;
-            if (cboStatus.Items.Count > 0 && cboStatus.SelectedIndex != -1) status = Convert.ToInt32(cboStatus.SelectedIndex);
+            if (cboStatus.Items.Count > 0 && cboStatus.SelectedIndex != -1) status = cboStatus.SelectedIndex;
 
             int positionID = 0;
             if (chkPosition.Checked && cboPosition.Items.Count > 0 && cboPosition.SelectedIndex != -1) positionID = Convert.ToInt32(cboPosition.SelectedValue);
@@ -701,7 +687,6 @@ namespace SalesAndServiceSoftware.Transaction.Report
             expandGrouping.Add("chkGroupByJobType", chkGroupByJobType.Checked);
 
             //Data Layers Source
-            dailyPlanReportList = new List<DailyPlanReportModel>();
             // Same filter arguments as the plan query, so leave rows obey the same staff,
             // customer, status and date filters.
             dailyPlanReportList = dailyPlanReportBusiness.GetDailyPlanForLeave(staffID, businessNameID, customerTypeID, status, projectID, serviceTypeID, positionID, departmentID, jobRemark, dtpFromDate.Value, dtpToDate.Value, expandGrouping);
@@ -742,7 +727,7 @@ namespace SalesAndServiceSoftware.Transaction.Report
             if (chkServiceType.Checked && cboServiceType.Items.Count > 0 && cboServiceType.SelectedIndex != -1) serviceTypeID = Convert.ToInt32(cboServiceType.SelectedValue);
 
             int status = -1;
-            if (cboStatus.Items.Count > 0 && cboStatus.SelectedIndex != -1) status = Convert.ToInt32(cboStatus.SelectedIndex);
+            if (cboStatus.Items.Count > 0 && cboStatus.SelectedIndex != -1) status = cboStatus.SelectedIndex;
 
             int positionID = 0;
             if (chkPosition.Checked && cboPosition.Items.Count > 0 && cboPosition.SelectedIndex != -1) positionID = Convert.ToInt32(cboPosition.SelectedValue);
@@ -768,7 +753,6 @@ namespace SalesAndServiceSoftware.Transaction.Report
             expandGrouping.Add("chkGroupByJobType", chkGroupByJobType.Checked);
 
             //Data Layers Source
-            dailyPlanReportList = new List<DailyPlanReportModel>();
             dailyPlanReportList = dailyPlanReportBusiness.GetDailyPlanReportInfoByIdentity(staffID, businessNameID, customerTypeID, status, projectID, serviceTypeID, positionID, departmentID, jobRemark, dtpFromDate.Value, dtpToDate.Value, expandGrouping);
 
             //Generate Report
