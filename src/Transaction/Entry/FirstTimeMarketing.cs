@@ -48,10 +48,10 @@ namespace SalesAndServiceSoftware.Transaction.Entry
         void LoadProduct()
         {
             ProductBusiness bus = new ProductBusiness();
-            List<ProductModel> tblProduct =bus.GetProductInfo(null,string.Empty, "ProductName");
+            List<ProductModel> productList =bus.GetProductInfo(null,string.Empty, "ProductName");
             cboProject.DisplayMember = "ProductName";
             cboProject.ValueMember = "ProductID";
-            cboProject.DataSource = tblProduct;
+            cboProject.DataSource = productList;
             // Resetting to -1 after binding leaves the combo empty, so CheckbtnSave rejects the
             // form until a choice is made.
             cboProject.SelectedIndex = -1;
@@ -60,21 +60,21 @@ namespace SalesAndServiceSoftware.Transaction.Entry
         void LoadBusinessType()
         {
             BusinessTypeBusiness businessTypeBusiness = new BusinessTypeBusiness();
-            List<BusinessTypeModel> bType =
+            List<BusinessTypeModel> businessTypeList =
                 businessTypeBusiness.GetBusinessTypeInfo(null,string.Empty, "BusinessTypeName");
             cboBusinessType.DisplayMember = "BusinessTypeName";
             cboBusinessType.ValueMember = "BusinessTypeID";
-            cboBusinessType.DataSource = bType;
+            cboBusinessType.DataSource = businessTypeList;
             cboBusinessType.SelectedIndex = -1;
         }
 
         void LoadStaff()
         {
             StaffBusiness bus = new StaffBusiness();
-            List<StaffModel> tbStaff = bus.GetStaffInfo(null, string.Empty, "StaffName");
+            List<StaffModel> staffList = bus.GetStaffInfo(null, string.Empty, "StaffName");
             cboStaff.DisplayMember = "StaffName";
             cboStaff.ValueMember = "StaffID";
-            cboStaff.DataSource = tbStaff;
+            cboStaff.DataSource = staffList;
             cboStaff.SelectedIndex = -1;
         }
 
@@ -159,10 +159,10 @@ namespace SalesAndServiceSoftware.Transaction.Entry
                 CustomerBusiness customerBusiness = new CustomerBusiness();
                 // Customers are filtered by the selected business type. The zero, empty and false
                 // arguments are passed as they stand.
-                List<CustomerModel> mCustomerModel = customerBusiness.GetCustomerInfo(null, Convert.ToInt32(cboBusinessType.SelectedValue), 0, 0, string.Empty,false, false, "BusinessName");
+                List<CustomerModel> customerList = customerBusiness.GetCustomerInfo(null, Convert.ToInt32(cboBusinessType.SelectedValue), 0, 0, string.Empty,false, false, "BusinessName");
                 cboBusinessName.DisplayMember = "BusinessName";
                 cboBusinessName.ValueMember = "CustomerID";
-                cboBusinessName.DataSource = mCustomerModel;
+                cboBusinessName.DataSource = customerList;
                 // Binding a new DataSource selects the first item. Resetting to -1 means no
                 // customer is chosen until the user picks one.
                 cboBusinessName.SelectedIndex = -1;

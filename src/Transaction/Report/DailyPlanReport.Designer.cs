@@ -38,9 +38,9 @@ namespace SalesAndServiceSoftware.Transaction.Report
             this.cboDepartment = new System.Windows.Forms.ComboBox();
             this.chkDepartment = new System.Windows.Forms.CheckBox();
             this.btnSearchBusinessName = new System.Windows.Forms.Button();
-            this.chkServiceType = new System.Windows.Forms.CheckBox();
+            this.chkJobType = new System.Windows.Forms.CheckBox();
             this.cboStatus = new System.Windows.Forms.ComboBox();
-            this.cboServiceType = new System.Windows.Forms.ComboBox();
+            this.cboJobType = new System.Windows.Forms.ComboBox();
             this.chkStatus = new System.Windows.Forms.CheckBox();
             this.cboProject = new System.Windows.Forms.ComboBox();
             this.chkProject = new System.Windows.Forms.CheckBox();
@@ -263,9 +263,9 @@ namespace SalesAndServiceSoftware.Transaction.Report
             this.groupBox1.Controls.Add(this.cboDepartment);
             this.groupBox1.Controls.Add(this.chkDepartment);
             this.groupBox1.Controls.Add(this.btnSearchBusinessName);
-            this.groupBox1.Controls.Add(this.chkServiceType);
+            this.groupBox1.Controls.Add(this.chkJobType);
             this.groupBox1.Controls.Add(this.cboStatus);
-            this.groupBox1.Controls.Add(this.cboServiceType);
+            this.groupBox1.Controls.Add(this.cboJobType);
             this.groupBox1.Controls.Add(this.chkStatus);
             this.groupBox1.Controls.Add(this.cboProject);
             this.groupBox1.Controls.Add(this.chkProject);
@@ -347,17 +347,17 @@ namespace SalesAndServiceSoftware.Transaction.Report
             this.btnSearchBusinessName.UseVisualStyleBackColor = true;
             this.btnSearchBusinessName.Click += new System.EventHandler(this.btnSearchBusinessName_Click);
             // 
-            // chkServiceType
+            // chkJobType
             // 
-            this.chkServiceType.AutoSize = true;
-            this.chkServiceType.BackColor = System.Drawing.Color.Transparent;
-            this.chkServiceType.Location = new System.Drawing.Point(8, 164);
-            this.chkServiceType.Name = "chkServiceType";
-            this.chkServiceType.Size = new System.Drawing.Size(80, 25);
-            this.chkServiceType.TabIndex = 93;
-            this.chkServiceType.Text = "Job Type";
-            this.chkServiceType.UseVisualStyleBackColor = false;
-            this.chkServiceType.CheckedChanged += new System.EventHandler(this.chkServiceType_CheckedChanged);
+            this.chkJobType.AutoSize = true;
+            this.chkJobType.BackColor = System.Drawing.Color.Transparent;
+            this.chkJobType.Location = new System.Drawing.Point(8, 164);
+            this.chkJobType.Name = "chkJobType";
+            this.chkJobType.Size = new System.Drawing.Size(80, 25);
+            this.chkJobType.TabIndex = 93;
+            this.chkJobType.Text = "Job Type";
+            this.chkJobType.UseVisualStyleBackColor = false;
+            this.chkJobType.CheckedChanged += new System.EventHandler(this.chkJobType_CheckedChanged);
             // 
             // cboStatus
             // 
@@ -373,14 +373,14 @@ namespace SalesAndServiceSoftware.Transaction.Report
             this.cboStatus.Size = new System.Drawing.Size(160, 29);
             this.cboStatus.TabIndex = 9;
             // 
-            // cboServiceType
+            // cboJobType
             // 
-            this.cboServiceType.Enabled = false;
-            this.cboServiceType.FormattingEnabled = true;
-            this.cboServiceType.Location = new System.Drawing.Point(132, 162);
-            this.cboServiceType.Name = "cboServiceType";
-            this.cboServiceType.Size = new System.Drawing.Size(160, 29);
-            this.cboServiceType.TabIndex = 92;
+            this.cboJobType.Enabled = false;
+            this.cboJobType.FormattingEnabled = true;
+            this.cboJobType.Location = new System.Drawing.Point(132, 162);
+            this.cboJobType.Name = "cboJobType";
+            this.cboJobType.Size = new System.Drawing.Size(160, 29);
+            this.cboJobType.TabIndex = 92;
             // 
             // chkStatus
             // 
@@ -629,8 +629,8 @@ namespace SalesAndServiceSoftware.Transaction.Report
         private System.Windows.Forms.ComboBox cboStatus;
         private System.Windows.Forms.CheckBox chkStatus;
         private CrystalDecisions.Windows.Forms.CrystalReportViewer crv;
-        private System.Windows.Forms.CheckBox chkServiceType;
-        private System.Windows.Forms.ComboBox cboServiceType;
+        private System.Windows.Forms.CheckBox chkJobType;
+        private System.Windows.Forms.ComboBox cboJobType;
         private System.Windows.Forms.Button btnSearchBusinessName;
         private System.Windows.Forms.Button btnCrossTabDate;
         private System.Windows.Forms.Panel panel1;

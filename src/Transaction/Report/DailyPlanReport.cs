@@ -47,7 +47,7 @@ namespace SalesAndServiceSoftware.Transaction.Report
             LoadCustomerType();
             LoadCustomer();
             LoadProject();
-            LoadServiceType();
+            LoadJobType();
             LoadDepartment();
             LoadPosition();
         }
@@ -135,16 +135,13 @@ namespace SalesAndServiceSoftware.Transaction.Report
             cboPosition.SelectedIndex = -1;
         }
 
-        /// <summary>
-        /// Job types populate the "Job Type" filter. The control keeps the service-type name.
-        /// </summary>
-        private void LoadServiceType()
+        private void LoadJobType()
         {
-            List<JobModel> serviceTypeList = new JobBusiness().GetJobInfo(null, string.Empty, 0, "JobName");
-            cboServiceType.ValueMember = "JobID";
-            cboServiceType.DisplayMember = "JobName";
-            cboServiceType.DataSource = serviceTypeList;
-            cboServiceType.SelectedIndex = -1;
+            List<JobModel> jobTypeList = new JobBusiness().GetJobInfo(null, string.Empty, 0, "JobName");
+            cboJobType.ValueMember = "JobID";
+            cboJobType.DisplayMember = "JobName";
+            cboJobType.DataSource = jobTypeList;
+            cboJobType.SelectedIndex = -1;
         }
 
         private void DailyPlanReport_Load(object sender, EventArgs e)
@@ -159,7 +156,7 @@ namespace SalesAndServiceSoftware.Transaction.Report
             dtpToDate.Value = new DateTime(DateTime.Now.Year, DateTime.Now.Month, DateTime.Now.Day, 23, 59, 59);
                         
             // Every filter starts disabled so it matches its unchecked checkbox. Each
-            // chk*_CheckedChanged handler turns its control back on. cboServiceType is already
+            // chk*_CheckedChanged handler turns its control back on. cboJobType is already
             // disabled in the designer, so it is not listed here.
             cboStaff.Enabled = false;
             cboStatus.Enabled = false;
@@ -198,8 +195,8 @@ namespace SalesAndServiceSoftware.Transaction.Report
             int staffID = 0;
             if (chkStaff.Checked && cboStaff.Items.Count > 0 && cboStaff.SelectedIndex != -1) staffID = Convert.ToInt32(cboStaff.SelectedValue);                        
             
-            int serviceTypeID = 0;
-            if (chkServiceType.Checked && cboServiceType.Items.Count > 0 && cboServiceType.SelectedIndex != -1) serviceTypeID = Convert.ToInt32(cboServiceType.SelectedValue);
+            int jobID = 0;
+            if (chkJobType.Checked && cboJobType.Items.Count > 0 && cboJobType.SelectedIndex != -1) jobID = Convert.ToInt32(cboJobType.SelectedValue);
 
             // Status is the item's position in cboStatus, not a database id: Plan = 0, Progress =
             // 1, Post-pone = 2, Finish = 3, Cancel = 4. Reordering the designer items changes the
@@ -241,7 +238,7 @@ namespace SalesAndServiceSoftware.Transaction.Report
             //Data Layers Source
             // The same filter set feeds every report button. Only the generator that follows
             // differs, so a new filter has to be added to all six handlers.
-            dailyPlanReportList = dailyPlanReportBusiness.GetDailyPlanReportInfoByIdentity(staffID, businessNameID, customerTypeID, status, projectID, serviceTypeID, positionID, departmentID, jobRemark, dtpFromDate.Value, dtpToDate.Value, expandGrouping);
+            dailyPlanReportList = dailyPlanReportBusiness.GetDailyPlanReportInfoByIdentity(staffID, businessNameID, customerTypeID, status, projectID, jobID, positionID, departmentID, jobRemark, dtpFromDate.Value, dtpToDate.Value, expandGrouping);
             
             //Generate Report
             if (dailyPlanReportList.Count > 0)
@@ -312,10 +309,10 @@ namespace SalesAndServiceSoftware.Transaction.Report
             LoadCustomerByCustomerTypeID(Convert.ToInt32(cboCustomerType.SelectedValue));
         }
 
-        private void chkServiceType_CheckedChanged(object sender, EventArgs e)
+        private void chkJobType_CheckedChanged(object sender, EventArgs e)
         {
-            cboServiceType.Enabled = chkServiceType.Checked;
-            cboServiceType.SelectedIndex = -1;
+            cboJobType.Enabled = chkJobType.Checked;
+            cboJobType.SelectedIndex = -1;
         }
 
         /// <summary>
@@ -352,8 +349,8 @@ namespace SalesAndServiceSoftware.Transaction.Report
             int staffID = 0;
             if (chkStaff.Checked && cboStaff.Items.Count > 0 && cboStaff.SelectedIndex != -1) staffID = Convert.ToInt32(cboStaff.SelectedValue); 
 
-            int serviceTypeID = 0;
-            if (chkServiceType.Checked && cboServiceType.Items.Count > 0 && cboServiceType.SelectedIndex != -1) serviceTypeID = Convert.ToInt32(cboServiceType.SelectedValue);
+            int jobID = 0;
+            if (chkJobType.Checked && cboJobType.Items.Count > 0 && cboJobType.SelectedIndex != -1) jobID = Convert.ToInt32(cboJobType.SelectedValue);
 
             int status = -1;
             if (cboStatus.Items.Count > 0 && cboStatus.SelectedIndex != -1) status = cboStatus.SelectedIndex;
@@ -381,7 +378,7 @@ namespace SalesAndServiceSoftware.Transaction.Report
             expandGrouping.Add("chkGroupByJobType", chkGroupByJobType.Checked);
 
             //Data Layers Source
-            dailyPlanReportList = dailyPlanReportBusiness.GetDailyPlanReportInfoByIdentity(staffID, businessNameID, customerTypeID, status, projectID, serviceTypeID, positionID, departmentID, jobRemark, dtpFromDate.Value, dtpToDate.Value, expandGrouping);
+            dailyPlanReportList = dailyPlanReportBusiness.GetDailyPlanReportInfoByIdentity(staffID, businessNameID, customerTypeID, status, projectID, jobID, positionID, departmentID, jobRemark, dtpFromDate.Value, dtpToDate.Value, expandGrouping);
 
             //Generate Report
             if (dailyPlanReportList.Count > 0)
@@ -439,8 +436,8 @@ namespace SalesAndServiceSoftware.Transaction.Report
             int staffID = 0;
             if (chkStaff.Checked && cboStaff.Items.Count > 0 && cboStaff.SelectedIndex != -1) staffID = Convert.ToInt32(cboStaff.SelectedValue);
 
-            int serviceTypeID = 0;
-            if (chkServiceType.Checked && cboServiceType.Items.Count > 0 && cboServiceType.SelectedIndex != -1) serviceTypeID = Convert.ToInt32(cboServiceType.SelectedValue);
+            int jobID = 0;
+            if (chkJobType.Checked && cboJobType.Items.Count > 0 && cboJobType.SelectedIndex != -1) jobID = Convert.ToInt32(cboJobType.SelectedValue);
 
             int status = -1;
             if (cboStatus.Items.Count > 0 && cboStatus.SelectedIndex != -1) status = cboStatus.SelectedIndex;
@@ -470,7 +467,7 @@ namespace SalesAndServiceSoftware.Transaction.Report
             expandGrouping.Add("chkGroupByJobType", chkGroupByJobType.Checked);
 
             //Data Layers Source
-            dailyPlanReportList = dailyPlanReportBusiness.GetDailyPlanReportInfoByIdentity(staffID, businessNameID, customerTypeID, status, projectID, serviceTypeID, positionID, departmentID, jobRemark, dtpFromDate.Value, dtpToDate.Value, expandGrouping);
+            dailyPlanReportList = dailyPlanReportBusiness.GetDailyPlanReportInfoByIdentity(staffID, businessNameID, customerTypeID, status, projectID, jobID, positionID, departmentID, jobRemark, dtpFromDate.Value, dtpToDate.Value, expandGrouping);
 
             //Generate Report
             if (dailyPlanReportList.Count > 0)
@@ -504,8 +501,8 @@ namespace SalesAndServiceSoftware.Transaction.Report
             int staffID = 0;
             if (chkStaff.Checked && cboStaff.Items.Count > 0 && cboStaff.SelectedIndex != -1) staffID = Convert.ToInt32(cboStaff.SelectedValue);
 
-            int serviceTypeID = 0;
-            if (chkServiceType.Checked && cboServiceType.Items.Count > 0 && cboServiceType.SelectedIndex != -1) serviceTypeID = Convert.ToInt32(cboServiceType.SelectedValue);
+            int jobID = 0;
+            if (chkJobType.Checked && cboJobType.Items.Count > 0 && cboJobType.SelectedIndex != -1) jobID = Convert.ToInt32(cboJobType.SelectedValue);
 
             int status = -1;
             if (cboStatus.Items.Count > 0 && cboStatus.SelectedIndex != -1) status = cboStatus.SelectedIndex;
@@ -534,7 +531,7 @@ namespace SalesAndServiceSoftware.Transaction.Report
             expandGrouping.Add("chkGroupByJobType", chkGroupByJobType.Checked);
 
             //Data Layers Source
-            dailyPlanReportList = dailyPlanReportBusiness.GetDailyPlanReportInfoByIdentity(staffID, businessNameID, customerTypeID, status, projectID, serviceTypeID, positionID, departmentID, jobRemark, dtpFromDate.Value, dtpToDate.Value, expandGrouping);
+            dailyPlanReportList = dailyPlanReportBusiness.GetDailyPlanReportInfoByIdentity(staffID, businessNameID, customerTypeID, status, projectID, jobID, positionID, departmentID, jobRemark, dtpFromDate.Value, dtpToDate.Value, expandGrouping);
 
             //Generate Report
             if (dailyPlanReportList.Count > 0)
@@ -590,8 +587,8 @@ namespace SalesAndServiceSoftware.Transaction.Report
             int staffID = 0;
             if (chkStaff.Checked && cboStaff.Items.Count > 0 && cboStaff.SelectedIndex != -1) staffID = Convert.ToInt32(cboStaff.SelectedValue);
 
-            int serviceTypeID = 0;
-            if (chkServiceType.Checked && cboServiceType.Items.Count > 0 && cboServiceType.SelectedIndex != -1) serviceTypeID = Convert.ToInt32(cboServiceType.SelectedValue);
+            int jobID = 0;
+            if (chkJobType.Checked && cboJobType.Items.Count > 0 && cboJobType.SelectedIndex != -1) jobID = Convert.ToInt32(cboJobType.SelectedValue);
 
             int status = -1;
             if (cboStatus.Items.Count > 0 && cboStatus.SelectedIndex != -1) status = cboStatus.SelectedIndex;
@@ -620,7 +617,7 @@ namespace SalesAndServiceSoftware.Transaction.Report
             expandGrouping.Add("chkGroupByJobType", chkGroupByJobType.Checked);
 
             //Data Layers Source
-            dailyPlanReportList = dailyPlanReportBusiness.GetDailyPlanReportInfoByIdentity(staffID, businessNameID, customerTypeID, status, projectID, serviceTypeID, positionID, departmentID, jobRemark, dtpFromDate.Value, dtpToDate.Value, expandGrouping);
+            dailyPlanReportList = dailyPlanReportBusiness.GetDailyPlanReportInfoByIdentity(staffID, businessNameID, customerTypeID, status, projectID, jobID, positionID, departmentID, jobRemark, dtpFromDate.Value, dtpToDate.Value, expandGrouping);
 
             //Generate Report
             if (dailyPlanReportList.Count > 0)
@@ -657,8 +654,8 @@ namespace SalesAndServiceSoftware.Transaction.Report
             int staffID = 0;
             if (chkStaff.Checked && cboStaff.Items.Count > 0 && cboStaff.SelectedIndex != -1) staffID = Convert.ToInt32(cboStaff.SelectedValue);
 
-            int serviceTypeID = 0;
-            if (chkServiceType.Checked && cboServiceType.Items.Count > 0 && cboServiceType.SelectedIndex != -1) serviceTypeID = Convert.ToInt32(cboServiceType.SelectedValue);
+            int jobID = 0;
+            if (chkJobType.Checked && cboJobType.Items.Count > 0 && cboJobType.SelectedIndex != -1) jobID = Convert.ToInt32(cboJobType.SelectedValue);
 
             int status = -1;
             if (cboStatus.Items.Count > 0 && cboStatus.SelectedIndex != -1) status = cboStatus.SelectedIndex;
@@ -689,7 +686,7 @@ namespace SalesAndServiceSoftware.Transaction.Report
             //Data Layers Source
             // Same filter arguments as the plan query, so leave rows obey the same staff,
             // customer, status and date filters.
-            dailyPlanReportList = dailyPlanReportBusiness.GetDailyPlanForLeave(staffID, businessNameID, customerTypeID, status, projectID, serviceTypeID, positionID, departmentID, jobRemark, dtpFromDate.Value, dtpToDate.Value, expandGrouping);
+            dailyPlanReportList = dailyPlanReportBusiness.GetDailyPlanForLeave(staffID, businessNameID, customerTypeID, status, projectID, jobID, positionID, departmentID, jobRemark, dtpFromDate.Value, dtpToDate.Value, expandGrouping);
 
             //Generate Report
             if (dailyPlanReportList.Count > 0)
@@ -723,8 +720,8 @@ namespace SalesAndServiceSoftware.Transaction.Report
             int staffID = 0;
             if (chkStaff.Checked && cboStaff.Items.Count > 0 && cboStaff.SelectedIndex != -1) staffID = Convert.ToInt32(cboStaff.SelectedValue);
 
-            int serviceTypeID = 0;
-            if (chkServiceType.Checked && cboServiceType.Items.Count > 0 && cboServiceType.SelectedIndex != -1) serviceTypeID = Convert.ToInt32(cboServiceType.SelectedValue);
+            int jobID = 0;
+            if (chkJobType.Checked && cboJobType.Items.Count > 0 && cboJobType.SelectedIndex != -1) jobID = Convert.ToInt32(cboJobType.SelectedValue);
 
             int status = -1;
             if (cboStatus.Items.Count > 0 && cboStatus.SelectedIndex != -1) status = cboStatus.SelectedIndex;
@@ -753,7 +750,7 @@ namespace SalesAndServiceSoftware.Transaction.Report
             expandGrouping.Add("chkGroupByJobType", chkGroupByJobType.Checked);
 
             //Data Layers Source
-            dailyPlanReportList = dailyPlanReportBusiness.GetDailyPlanReportInfoByIdentity(staffID, businessNameID, customerTypeID, status, projectID, serviceTypeID, positionID, departmentID, jobRemark, dtpFromDate.Value, dtpToDate.Value, expandGrouping);
+            dailyPlanReportList = dailyPlanReportBusiness.GetDailyPlanReportInfoByIdentity(staffID, businessNameID, customerTypeID, status, projectID, jobID, positionID, departmentID, jobRemark, dtpFromDate.Value, dtpToDate.Value, expandGrouping);
 
             //Generate Report
             if (dailyPlanReportList.Count > 0)
